@@ -1,4 +1,3 @@
-[assembly: global::System.Reflection.AssemblyVersionAttribute("9.0.0.0")]
 namespace TorneVoCOM
 {
     

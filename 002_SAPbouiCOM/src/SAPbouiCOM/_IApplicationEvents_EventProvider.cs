@@ -508,7 +508,7 @@ internal sealed partial class _IApplicationEvents_EventProvider : _IApplicationE
 
     public void Dispose()
     {
-        Finalize();
+        typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         System.GC.SuppressFinalize(this);
     }
 }

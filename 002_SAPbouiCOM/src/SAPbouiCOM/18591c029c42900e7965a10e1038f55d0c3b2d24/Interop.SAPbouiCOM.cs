@@ -7,7 +7,7 @@ using System.Threading;
 
 namespace SAPbouiCOM
 {
-	internal sealed class _ISboAppLinkEvents_EventProvider : _ISboAppLinkEvents_Event, IDisposable
+	internal sealed partial class _ISboAppLinkEvents_EventProvider : _ISboAppLinkEvents_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
 		private ArrayList m_aEventSinkHelpers;

@@ -1,0 +1,14 @@
+namespace SAPbouiCOM
+{
+    using System;
+    using System.Collections;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.CustomMarshalers;
+
+    [ComImport, Guid("004AD9B6-3160-56FB-B64E-FE4B85B6F7FD")]
+    public interface B1iEvent : IB1iEvent
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace SAPbouiCOM
+{
+    using System.Runtime.InteropServices;
+
+    [Guid("A3020663-148A-5AE8-AB16-B6094DF91911")]
+    public enum BoFormTypes
+    {
+        ft_Fixed = 0,
+        ft_Sizable = 1
+    }
+}

@@ -1,0 +1,14 @@
+namespace SAPbouiCOM
+{
+    using System;
+    using System.Collections;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.CustomMarshalers;
+
+    [ComImport, Guid("4CFA2019-DCBA-5AB8-9D08-AACEA9452F8E")]
+    public interface FormCreationParams : IFormCreationParams
+    {
+    }
+}

@@ -10,6 +10,7 @@ using CALLAZA.Base.AddOn;
 
 namespace CALLAZA.Base.Bussiness
 {
+    using Form = SAPbouiCOM.Form;
     public partial class CALLAZA_Bussiness
     {
         #region "[ Functions and Methods ]"

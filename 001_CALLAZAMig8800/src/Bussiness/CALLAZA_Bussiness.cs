@@ -6,11 +6,9 @@ using System.IO;
 using Microsoft.Win32;
 using CALLAZA.Base;
 using CALLAZA.Base.AddOn;
-using CALLAZA.Base.Database;
 using SAPbouiCOM;
 using TorneVoCOM;
 using CALLAZA.Base.GlobalCrypting;
-using CALLAZA.Base.Base;
 using DataTable = System.Data.DataTable;
 
 namespace CALLAZA.Base.Bussiness

@@ -18,6 +18,8 @@ using DataRow = System.Data.DataRow;
 
 namespace CALLAZA.Base.Bussiness
 {
+    using Form = SAPbouiCOM.Form;
+    using JournalEntries = TorneVoCOM.JournalEntries;
     public partial class CALLAZA_Bussiness
     {
         #region Methods

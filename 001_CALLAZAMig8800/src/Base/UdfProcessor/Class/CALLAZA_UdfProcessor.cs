@@ -516,7 +516,7 @@ namespace CALLAZA.Base.UdfProcessor
                         callaza_loc_bExist = callaza_loc_sboFormattedSearches.GetByKey(callaza_loc_iFsId);
                     }
 
-                    callaza_loc_sboFormattedSearches.Action = BoFormattedSearchActionEnum.fsa_MatchingValues;
+                    callaza_loc_sboFormattedSearches.Action = BoFormattedSearchActionEnum.bofsaQuery;
 
                     if (callaza_loc_sFormattedSearchesColId == "-1")
                         callaza_loc_sboFormattedSearches.ByField = BoYesNoEnum.tYES;

@@ -29,7 +29,7 @@ namespace CALLAZA.Base.Form
                 int callaza_l_iPosition = callaza_i_alNames.IndexOf(callaza_a_sIdentifier);
                 if (callaza_l_iPosition != -1)
                     callaza_l_clsRetaAdditiveValue = (CALLAZA.Base.Form.CALLAZA_AdditiveValue)List[callaza_l_iPosition];
-                else throw new System.IndexOutOfRangeException(CALLAZA.Base.DataSupply.CALLAZA_Lang.CALLAZA_m_GetErrMsgBaseBusiness(callaza_i_sBaseFormName, "CALLAZA_AdditiveValue_01"));
+                else throw new System.IndexOutOfRangeException(CALLAZA.Base.CALLAZA_Lang.CALLAZA_m_GetErrMsgBaseBusiness(callaza_i_sBaseFormName, "CALLAZA_AdditiveValue_01"));
                 return callaza_l_clsRetaAdditiveValue;
             }
         }
@@ -41,7 +41,7 @@ namespace CALLAZA.Base.Form
                 CALLAZA.Base.Form.CALLAZA_AdditiveValue callaza_l_clsRetaAdditiveValue = null;
                 if (callaza_a_iIndex > -1 && callaza_a_iIndex < List.Count)
                     callaza_l_clsRetaAdditiveValue = (CALLAZA.Base.Form.CALLAZA_AdditiveValue)List[callaza_a_iIndex];
-                else throw new System.IndexOutOfRangeException(CALLAZA.Base.DataSupply.CALLAZA_Lang.CALLAZA_m_GetErrMsgBaseBusiness(callaza_i_sBaseFormName, "CALLAZA_AdditiveValue_02"));
+                else throw new System.IndexOutOfRangeException(CALLAZA.Base.CALLAZA_Lang.CALLAZA_m_GetErrMsgBaseBusiness(callaza_i_sBaseFormName, "CALLAZA_AdditiveValue_02"));
                 return callaza_l_clsRetaAdditiveValue;
             }
         }
@@ -54,7 +54,7 @@ namespace CALLAZA.Base.Form
                 int callaza_l_iPosition = List.IndexOf(callaza_a_clsAdditiveValue);
                 if (callaza_l_iPosition != -1)
                     callaza_l_clsRetaAdditiveValue = (CALLAZA.Base.Form.CALLAZA_AdditiveValue)List[callaza_l_iPosition];
-                else throw new System.IndexOutOfRangeException(CALLAZA.Base.DataSupply.CALLAZA_Lang.CALLAZA_m_GetErrMsgBaseBusiness(callaza_i_sBaseFormName, "CALLAZA_AdditiveValue_03"));
+                else throw new System.IndexOutOfRangeException(CALLAZA.Base.CALLAZA_Lang.CALLAZA_m_GetErrMsgBaseBusiness(callaza_i_sBaseFormName, "CALLAZA_AdditiveValue_03"));
                 return callaza_l_clsRetaAdditiveValue;
             }
         }
@@ -106,7 +106,7 @@ namespace CALLAZA.Base.Form
                 List.RemoveAt(callaza_l_iPosition);
                 callaza_l_bReturn = true;
             }
-            else throw new System.IndexOutOfRangeException(CALLAZA.Base.DataSupply.CALLAZA_Lang.CALLAZA_m_GetErrMsgBaseBusiness(callaza_i_sBaseFormName, "CALLAZA_m_Remove_01"));
+            else throw new System.IndexOutOfRangeException(CALLAZA.Base.CALLAZA_Lang.CALLAZA_m_GetErrMsgBaseBusiness(callaza_i_sBaseFormName, "CALLAZA_m_Remove_01"));
             return callaza_l_bReturn;
         }
 
@@ -119,7 +119,7 @@ namespace CALLAZA.Base.Form
                 List.RemoveAt(callaza_l_iPosition);
                 callaza_l_bReturn = true;
             }
-            else throw new System.IndexOutOfRangeException(CALLAZA.Base.DataSupply.CALLAZA_Lang.CALLAZA_m_GetErrMsgBaseBusiness(callaza_i_sBaseFormName, "CALLAZA_m_Remove_02"));
+            else throw new System.IndexOutOfRangeException(CALLAZA.Base.CALLAZA_Lang.CALLAZA_m_GetErrMsgBaseBusiness(callaza_i_sBaseFormName, "CALLAZA_m_Remove_02"));
             return callaza_l_bReturn;
         }
 

@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.Data;
+using DataTable = System.Data.DataTable;
+using DataColumn = System.Data.DataColumn;
 
 using SAPbouiCOM;
 

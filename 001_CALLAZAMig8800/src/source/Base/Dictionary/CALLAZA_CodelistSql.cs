@@ -1,3 +1,5 @@
+using CALLAZA.Base.DBGenerSql;
+
 namespace CALLAZA.Base.CodeListSql
 {
 	public delegate void callaza_DeletingEventHandler(object sender, CALLAZA_DeletingEventArgs callaza_EventArgs);

@@ -1,0 +1,13 @@
+namespace SAPbouiCOM
+{
+    using System;
+    using System.Collections;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, TypeLibType((short) 4160), Guid("120EF603-776A-54DB-B42B-C74C2F13000D")]
+    public interface ICondition
+    {
+    }
+}

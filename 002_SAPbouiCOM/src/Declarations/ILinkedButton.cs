@@ -1,0 +1,13 @@
+namespace SAPbouiCOM
+{
+    using System;
+    using System.Collections;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, TypeLibType((short) 4160), Guid("96998F6C-10BD-5C6F-A228-98800F0C4404")]
+    public interface ILinkedButton
+    {
+    }
+}

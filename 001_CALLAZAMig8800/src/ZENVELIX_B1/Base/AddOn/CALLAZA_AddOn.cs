@@ -279,6 +279,17 @@ namespace CALLAZA.Base.AddOn
 				}
 
 				CALLAZA_m_GetSapApplication(out callaza_i_sboApplication);
+				callaza_i_sboApplication.AppEvent += new _IApplicationEvents_AppEventEventHandler(CALLAZA_m_Application_AppEvent);
+				callaza_i_bRegisteredAppEvent = true;
+				callaza_i_sboApplication.MenuEvent += new _IApplicationEvents_MenuEventEventHandler(CALLAZA_m_Application_MenuEvent);
+				callaza_i_bRegisteredMenuEvent = true;
+				callaza_i_sboApplication.ItemEvent += new _IApplicationEvents_ItemEventEventHandler(CALLAZA_m_Application_ItemEvent);
+				callaza_i_bRegisteredItemEvent = true;
+				callaza_i_sboApplication.FormDataEvent += new _IApplicationEvents_FormDataEventEventHandler(CALLAZA_m_Application_FormDataEvent);
+				callaza_i_bRegisteredFormDataEvent = true;
+				callaza_i_sboApplication.RightClickEvent += new _IApplicationEvents_RightClickEventEventHandler(CALLAZA_m_Application_RightClickEvent);
+				callaza_i_bRegisteredRightClickEvent = true;
+				callaza_i_sboApplication.StatusBarEvent += new _IApplicationEvents_StatusBarEventEventHandler(CALLAZA_m_Application_StatusBarEvent);
 				callaza_i_sCompanyName = callaza_i_sboApplication.Company.Name;
 				callaza_i_clsBussiness = new CALLAZA_Bussiness(this);
 

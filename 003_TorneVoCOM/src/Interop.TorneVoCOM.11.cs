@@ -210,6 +210,44 @@ namespace TorneVoCOM
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(11)]
         void SaveToFile([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+
+        /// <summary>Gets or sets the COM property IQueryCategories.Name</summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+        string Name
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+            [param: global::System.Runtime.InteropServices.InAttribute(), global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+
+        /// <summary>Gets or sets the COM property IQueryCategories.Permissions</summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(2)]
+        string Permissions
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(2)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(2)]
+            [param: global::System.Runtime.InteropServices.InAttribute(), global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+
+        /// <summary>Gets the COM property IQueryCategories.UserFields</summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(5)]
+        global::TorneVoCOM.UserFields UserFields
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(5)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
     }
     
     /// <summary>Provides access to the members of a IQueue COM object.</summary>

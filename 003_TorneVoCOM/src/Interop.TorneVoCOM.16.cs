@@ -83,6 +83,41 @@ namespace TorneVoCOM {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(11)]
         public virtual extern void SaveToFile([In] [MarshalAs(UnmanagedType.BStr)] string FileName);
+
+        [DispId(1)]
+        public virtual extern string Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(2)]
+        public virtual extern string Permissions
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(2)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(2)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(5)]
+        public virtual extern UserFields UserFields
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(5)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
     }
 
     [ComImport()]
@@ -403,6 +438,31 @@ namespace TorneVoCOM {
         [DispId(16)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetFixedSchema();
+
+        [DispId(0)]
+        public virtual extern Fields Fields
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(1)]
+        public virtual extern int RecordCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1)]
+            get;
+        }
+
+        [DispId(2)]
+        public virtual extern bool BoF
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(2)]
+            get;
+        }
     }
 
     [Guid("30879BDB-7F03-4DA7-AE9E-69F0662514FA")]

@@ -186,6 +186,132 @@ namespace TorneVoCOM
 		[global::System.Runtime.InteropServices.DispId(510)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		System.DateTime GetDBServerDate();
+
+		[global::System.Runtime.InteropServices.DispId(2)]
+		string CompanyName
+		{
+			[global::System.Runtime.InteropServices.DispId(2)]
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+			get;
+		}
+
+		[global::System.Runtime.InteropServices.DispId(3)]
+		string UserName
+		{
+			[global::System.Runtime.InteropServices.DispId(3)]
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+			get;
+			[global::System.Runtime.InteropServices.DispId(3)]
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[param: global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+			set;
+		}
+
+		[global::System.Runtime.InteropServices.DispId(4)]
+		int UserSignature
+		{
+			[global::System.Runtime.InteropServices.DispId(4)]
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		[global::System.Runtime.InteropServices.DispId(5)]
+		bool InTransaction
+		{
+			[global::System.Runtime.InteropServices.DispId(5)]
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		[global::System.Runtime.InteropServices.DispId(6)]
+		bool Connected
+		{
+			[global::System.Runtime.InteropServices.DispId(6)]
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		[global::System.Runtime.InteropServices.DispId(7)]
+		UserTables UserTables
+		{
+			[global::System.Runtime.InteropServices.DispId(7)]
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+			get;
+		}
+
+		[global::System.Runtime.InteropServices.DispId(8)]
+		int Version
+		{
+			[global::System.Runtime.InteropServices.DispId(8)]
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		[global::System.Runtime.InteropServices.DispId(9)]
+		BoDataServerTypes DbServerType
+		{
+			[global::System.Runtime.InteropServices.DispId(9)]
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+			[global::System.Runtime.InteropServices.DispId(9)]
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[param: global::System.Runtime.InteropServices.In]
+			set;
+		}
+
+		[global::System.Runtime.InteropServices.DispId(10)]
+		string Server
+		{
+			[global::System.Runtime.InteropServices.DispId(10)]
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+			get;
+			[global::System.Runtime.InteropServices.DispId(10)]
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[param: global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+			set;
+		}
+
+		[global::System.Runtime.InteropServices.DispId(11)]
+		string DbUserName
+		{
+			[global::System.Runtime.InteropServices.DispId(11)]
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+			get;
+			[global::System.Runtime.InteropServices.DispId(11)]
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[param: global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+			set;
+		}
+
+		[global::System.Runtime.InteropServices.DispId(12)]
+		bool UseTrusted
+		{
+			[global::System.Runtime.InteropServices.DispId(12)]
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+			[global::System.Runtime.InteropServices.DispId(12)]
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[param: global::System.Runtime.InteropServices.In]
+			set;
+		}
+
+		[global::System.Runtime.InteropServices.DispId(13)]
+		string CompanyDB
+		{
+			[global::System.Runtime.InteropServices.DispId(13)]
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+			get;
+			[global::System.Runtime.InteropServices.DispId(13)]
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[param: global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+			set;
+		}
 	}
 
 	[global::System.Runtime.InteropServices.Guid("97F84FDF-0E1F-4C2A-9FC2-B779411EC1EB")]
@@ -214,6 +340,18 @@ namespace TorneVoCOM
 		[global::System.Runtime.InteropServices.DispId(5)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void FromXMLString([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+
+		[global::System.Runtime.InteropServices.DispId(6)]
+		BoYesNoEnum EnableAccountSegmentation
+		{
+			[global::System.Runtime.InteropServices.DispId(6)]
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+			[global::System.Runtime.InteropServices.DispId(6)]
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[param: global::System.Runtime.InteropServices.In]
+			set;
+		}
 	}
 
 	[global::System.Runtime.InteropServices.Guid("9D202A0D-3D49-47E0-AC0D-90333C553E85")]

@@ -220,6 +220,83 @@ namespace TorneVoCOM
         void SetCurrentLine(int LineNum);
         [DispId(0x78), MethodImpl(MethodImplOptions.InternalCall)]
         void Delete();
+        [DispId(2)]
+        string ItemCode
+        {
+            [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(3)]
+        string ItemDescription
+        {
+            [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(4)]
+        double Quantity
+        {
+            [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+        [DispId(5)]
+        double Price
+        {
+            [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+        [DispId(6)]
+        double UnitPrice
+        {
+            [DispId(6), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(6), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+        [DispId(7)]
+        string AccountCode
+        {
+            [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(8)]
+        string CostingCode
+        {
+            [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(9)]
+        string ProjectCode
+        {
+            [DispId(9), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(9), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
     }
 
     [ComImport, Guid("4ED8248F-4104-4397-BC2B-1DE54AA35E3A"), TypeLibType((short) 0x1040)]
@@ -277,6 +354,91 @@ namespace TorneVoCOM
         Documents CreateCancellationDocument();
         [DispId(0xfd), MethodImpl(MethodImplOptions.InternalCall)]
         int HandleApprovalRequest();
+        [DispId(2)]
+        string Comments
+        {
+            [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(3)]
+        DateTime DocDate
+        {
+            [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+        [DispId(4)]
+        string JournalMemo
+        {
+            [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(5)]
+        Document_Lines Lines
+        {
+            [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(6)]
+        string ManualNumber
+        {
+            [DispId(6), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(6), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(7)]
+        string Project
+        {
+            [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(8)]
+        string Reference1
+        {
+            [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(9)]
+        string Reference2
+        {
+            [DispId(9), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(9), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(10)]
+        DateTime TaxDate
+        {
+            [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
     }
 
     [ComImport, Guid("FF458A30-213D-4BAC-BA26-F06E1F4A7E4E"), TypeLibType((short) 0x1040)]

@@ -30,5 +30,94 @@ namespace TorneVoCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(20)]
         void SaveToFile([In][MarshalAs(UnmanagedType.BStr)] string FileName);
+        [DispId(6)]
+        string Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(6)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(6)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(7)]
+        BoFieldTypes Type
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(7)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(7)]
+            [param: In]
+            set;
+        }
+        [DispId(8)]
+        BoFldSubTypes SubType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(8)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(8)]
+            [param: In]
+            set;
+        }
+        [DispId(9)]
+        int EditSize
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(9)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(9)]
+            [param: In]
+            set;
+        }
+        [DispId(10)]
+        string Description
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(10)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(10)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(11)]
+        string DefaultValue
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(11)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(11)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(12)]
+        string TableName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(12)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(12)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(13)]
+        ValidValuesMD ValidValues
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(13)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
     }
 }

@@ -36,6 +36,26 @@ namespace TorneVoCOM
         void SetCurrentLine(int LineNum);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)]
         void Add();
+        [DispId(1)]
+        string TableName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(2)]
+        string LogTableName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
     }
 
     [Guid("F09D2D1D-1BB3-4D09-946B-71AE1263D6AC"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
@@ -54,6 +74,26 @@ namespace TorneVoCOM
         void SetCurrentLine(int LineNum);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)]
         void Add();
+        [DispId(1)]
+        string ColumnAlias
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(2)]
+        string ColumnDescription
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
     }
 
     [Guid("0C607D21-E148-42CE-AF58-E8C38EB26275"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
@@ -84,6 +124,160 @@ namespace TorneVoCOM
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x27)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetAsXML();
+        [DispId(1)]
+        BoYesNoEnum CanCancel
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
+            [param: In]
+            set;
+        }
+        [DispId(2)]
+        BoYesNoEnum CanClose
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
+            [param: In]
+            set;
+        }
+        [DispId(3)]
+        BoYesNoEnum CanCreateDefaultForm
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)]
+            [param: In]
+            set;
+        }
+        [DispId(4)]
+        BoYesNoEnum CanDelete
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)]
+            [param: In]
+            set;
+        }
+        [DispId(5)]
+        BoYesNoEnum CanFind
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)]
+            [param: In]
+            set;
+        }
+        [DispId(6)]
+        BoYesNoEnum CanLog
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)]
+            [param: In]
+            set;
+        }
+        [DispId(7)]
+        BoYesNoEnum CanYearTransfer
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)]
+            [param: In]
+            set;
+        }
+        [DispId(8)]
+        BoYesNoEnum ManageSeries
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(8)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(8)]
+            [param: In]
+            set;
+        }
+        [DispId(9)]
+        BoYesNoEnum OverwriteDllfile
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(9)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(9)]
+            [param: In]
+            set;
+        }
+        [DispId(10)]
+        string Code
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(10)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(10)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(11)]
+        string Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(11)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(11)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(12)]
+        string TableName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(12)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(12)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(13)]
+        string LogTableName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(13)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(13)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(14)]
+        string ExtensionName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(14)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(14)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(19)]
+        BoUDOObjType ObjectType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(19)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(19)]
+            [param: In]
+            set;
+        }
+        [DispId(20)]
+        UserObjectMD_ChildTables ChildTables
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(20)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(21)]
+        UserObjectMD_FindColumns FindColumns
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(21)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
     }
 
     [Guid("2CDE8AC0-68D7-4C58-AAA4-D9C1947B2FBF"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
@@ -142,6 +336,42 @@ namespace TorneVoCOM
         int Update();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(9)]
         int Remove();
+        [DispId(4)]
+        string Query
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(5)]
+        string QueryDescription
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(10)]
+        int QueryCategory
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(10)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(10)]
+            [param: In]
+            set;
+        }
+        [DispId(11)]
+        UserFields UserFields
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(11)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
     }
 
     [Guid("DAFE7156-D1A5-4B41-B9CE-599AFD5C6964"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
@@ -162,6 +392,33 @@ namespace TorneVoCOM
         string GetAsXML();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(12)]
         void SaveToFile([MarshalAs(UnmanagedType.BStr), In] string FileName);
+        [DispId(6)]
+        string Code
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(7)]
+        string Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(8)]
+        UserFields UserFields
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(8)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
     }
 
     [Guid("625162C1-3894-460F-94EC-72D6AFEA34D2"), DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
@@ -193,6 +450,35 @@ namespace TorneVoCOM
         string GetAsXML();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(10)]
         void SaveToFile([MarshalAs(UnmanagedType.BStr), In] string FileName);
+        [DispId(6)]
+        string TableName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(7)]
+        string TableDescription
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(8)]
+        BoUTBTableType TableType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(8)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(8)]
+            [param: In]
+            set;
+        }
     }
 
     [Guid("280836CC-E077-4487-8759-D06DC3E31076"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
@@ -224,6 +510,36 @@ namespace TorneVoCOM
         string GetAsXML();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x17)]
         void SaveToFile([MarshalAs(UnmanagedType.BStr), In] string FileName);
+        [DispId(6)]
+        string UserName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(7)]
+        string eMail
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(9)]
+        string MobilePhoneNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(9)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(9)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
     }
 
     [Guid("48B89C08-2AE9-435F-B7C4-D7219E938E46"), DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
@@ -246,6 +562,32 @@ namespace TorneVoCOM
         void SetCurrentLine(int LineNum);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)]
         void Delete();
+        [DispId(2)]
+        string Value
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(4)]
+        string Description
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(5)]
+        int Count
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)]
+            get;
+        }
     }
 
 

@@ -30,5 +30,18 @@ namespace TorneVoCOM {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         public virtual extern void FromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+
+        [DispId(6)]
+        public virtual extern string Content
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(6)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(6)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
     }
 }

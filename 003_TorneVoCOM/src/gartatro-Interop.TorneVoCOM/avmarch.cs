@@ -367,6 +367,132 @@ namespace TorneVoCOM
         [DispId(510)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern DateTime GetDBServerDate();
+
+        [DispId(2)]
+        public virtual extern string CompanyName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(2)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(3)]
+        public virtual extern string UserName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(3)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(3)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(4)]
+        public virtual extern int UserSignature
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(4)]
+            get;
+        }
+
+        [DispId(5)]
+        public virtual extern bool InTransaction
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(5)]
+            get;
+        }
+
+        [DispId(6)]
+        public virtual extern bool Connected
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(6)]
+            get;
+        }
+
+        [DispId(7)]
+        public virtual extern UserTables UserTables
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(7)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(8)]
+        public virtual extern int Version
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(8)]
+            get;
+        }
+
+        [DispId(9)]
+        public virtual extern BoDataServerTypes DbServerType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(9)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(9)]
+            [param: In]
+            set;
+        }
+
+        [DispId(10)]
+        public virtual extern string Server
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(10)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(10)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(11)]
+        public virtual extern string DbUserName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(11)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(11)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(12)]
+        public virtual extern bool UseTrusted
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(12)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(12)]
+            [param: In]
+            set;
+        }
+
+        [DispId(13)]
+        public virtual extern string CompanyDB
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(13)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(13)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
     }
 
     [Guid("930EBAD5-80E3-46B6-9DCB-BB6F73541C5D")]
@@ -396,6 +522,18 @@ namespace TorneVoCOM
         [DispId(5)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+
+        [DispId(6)]
+        public virtual extern BoYesNoEnum EnableAccountSegmentation
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(6)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(6)]
+            [param: In]
+            set;
+        }
     }
 
     #endregion

@@ -410,6 +410,103 @@ namespace TorneVoCOM {
 		[DispId(31)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string FileName);
+
+		[DispId(1)]
+		JournalEntries_Lines Lines
+		{
+			[DispId(1)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		[DispId(2)]
+		string Memo
+		{
+			[DispId(2)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[DispId(2)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(5)]
+		string ProjectCode
+		{
+			[DispId(5)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[DispId(5)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(6)]
+		string Reference
+		{
+			[DispId(6)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[DispId(6)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(7)]
+		string Reference2
+		{
+			[DispId(7)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[DispId(7)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(8)]
+		DateTime ReferenceDate
+		{
+			[DispId(8)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(8)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			set;
+		}
+
+		[DispId(9)]
+		int Series
+		{
+			[DispId(9)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(9)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			set;
+		}
+
+		[DispId(10)]
+		DateTime TaxDate
+		{
+			[DispId(10)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(10)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			set;
+		}
 	}
 
 	[Guid("55053980-777B-44CF-8D76-84DD975171AA")]
@@ -424,6 +521,209 @@ namespace TorneVoCOM {
 		[DispId(4)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void Add();
+
+		[DispId(1)]
+		string ShortName
+		{
+			[DispId(1)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[DispId(1)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(2)]
+		string ContraAccount
+		{
+			[DispId(2)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[DispId(2)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(5)]
+		double Credit
+		{
+			[DispId(5)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(5)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			set;
+		}
+
+		[DispId(6)]
+		double Debit
+		{
+			[DispId(6)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(6)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			set;
+		}
+
+		[DispId(7)]
+		double CreditSys
+		{
+			[DispId(7)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(7)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			set;
+		}
+
+		[DispId(8)]
+		double DebitSys
+		{
+			[DispId(8)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(8)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			set;
+		}
+
+		[DispId(9)]
+		string CostingCode
+		{
+			[DispId(9)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[DispId(9)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(10)]
+		string CostingCode2
+		{
+			[DispId(10)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[DispId(10)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(11)]
+		string CostingCode3
+		{
+			[DispId(11)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[DispId(11)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(12)]
+		string CostingCode4
+		{
+			[DispId(12)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[DispId(12)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(13)]
+		string CostingCode5
+		{
+			[DispId(13)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[DispId(13)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(14)]
+		string ProjectCode
+		{
+			[DispId(14)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[DispId(14)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(15)]
+		string Reference1
+		{
+			[DispId(15)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[DispId(15)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(16)]
+		string Reference2
+		{
+			[DispId(16)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[DispId(16)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(17)]
+		string LineMemo
+		{
+			[DispId(17)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[DispId(17)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(18)]
+		DateTime TaxDate
+		{
+			[DispId(18)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[DispId(18)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			set;
+		}
 	}
 
 	[Guid("56B7FEB9-ECC9-4A64-BDDF-0AB70C3746D0")]

@@ -69,5 +69,67 @@ namespace TorneVoCOM
 		[System.Runtime.InteropServices.DispIdAttribute(9)]
 		int Remove();
 
+		[System.Runtime.InteropServices.DispIdAttribute(4)]
+		BoFormattedSearchActionEnum Action
+		{
+			[System.Runtime.InteropServices.DispIdAttribute(4)]
+			get;
+			[System.Runtime.InteropServices.DispIdAttribute(4)]
+			[param: System.Runtime.InteropServices.InAttribute()]
+			set;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(5)]
+		BoYesNoEnum ByField
+		{
+			[System.Runtime.InteropServices.DispIdAttribute(5)]
+			get;
+			[System.Runtime.InteropServices.DispIdAttribute(5)]
+			[param: System.Runtime.InteropServices.InAttribute()]
+			set;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(10)]
+		string ColumnID
+		{
+			[System.Runtime.InteropServices.DispIdAttribute(10)]
+			[return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.BStr)]
+			get;
+			[System.Runtime.InteropServices.DispIdAttribute(10)]
+			[param: System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.BStr)]
+			set;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(11)]
+		string FormID
+		{
+			[System.Runtime.InteropServices.DispIdAttribute(11)]
+			[return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.BStr)]
+			get;
+			[System.Runtime.InteropServices.DispIdAttribute(11)]
+			[param: System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.BStr)]
+			set;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(12)]
+		string ItemID
+		{
+			[System.Runtime.InteropServices.DispIdAttribute(12)]
+			[return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.BStr)]
+			get;
+			[System.Runtime.InteropServices.DispIdAttribute(12)]
+			[param: System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.BStr)]
+			set;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(13)]
+		int QueryID
+		{
+			[System.Runtime.InteropServices.DispIdAttribute(13)]
+			get;
+			[System.Runtime.InteropServices.DispIdAttribute(13)]
+			[param: System.Runtime.InteropServices.InAttribute()]
+			set;
+		}
 	}
 }

@@ -38,5 +38,94 @@ namespace TorneVoCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x1f)]
         public virtual extern void SaveToFile([MarshalAs(UnmanagedType.BStr), In] string FileName);
+        [DispId(1)]
+        public virtual extern JournalEntries_Lines Lines
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(2)]
+        public virtual extern string Memo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(2)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(2)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(5)]
+        public virtual extern string ProjectCode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(5)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(5)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(6)]
+        public virtual extern string Reference
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(6)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(6)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(7)]
+        public virtual extern string Reference2
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(7)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(7)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(8)]
+        public virtual extern DateTime ReferenceDate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(8)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(8)]
+            [param: In]
+            set;
+        }
+        [DispId(9)]
+        public virtual extern int Series
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(9)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(9)]
+            [param: In]
+            set;
+        }
+        [DispId(10)]
+        public virtual extern DateTime TaxDate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(10)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(10)]
+            [param: In]
+            set;
+        }
     }
 }

@@ -35,6 +35,83 @@ namespace TorneVoCOM
         public virtual extern void SetCurrentLine(int LineNum);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(120)]
         public virtual extern void Delete();
+        [DispId(2)]
+        public virtual extern string ItemCode
+        {
+            [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(3)]
+        public virtual extern string ItemDescription
+        {
+            [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(4)]
+        public virtual extern double Quantity
+        {
+            [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+        [DispId(5)]
+        public virtual extern double Price
+        {
+            [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+        [DispId(6)]
+        public virtual extern double UnitPrice
+        {
+            [DispId(6), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(6), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+        [DispId(7)]
+        public virtual extern string AccountCode
+        {
+            [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(8)]
+        public virtual extern string CostingCode
+        {
+            [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(9)]
+        public virtual extern string ProjectCode
+        {
+            [DispId(9), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(9), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
     }
 
     [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("E0F9420B-02BE-490B-BE28-1216726EF3FD"), ComImport]
@@ -92,6 +169,91 @@ namespace TorneVoCOM
         public virtual extern Documents CreateCancellationDocument();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xfd)]
         public virtual extern int HandleApprovalRequest();
+        [DispId(2)]
+        public virtual extern string Comments
+        {
+            [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(3)]
+        public virtual extern DateTime DocDate
+        {
+            [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+        [DispId(4)]
+        public virtual extern string JournalMemo
+        {
+            [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(5)]
+        public virtual extern Document_Lines Lines
+        {
+            [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(6)]
+        public virtual extern string ManualNumber
+        {
+            [DispId(6), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(6), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(7)]
+        public virtual extern string Project
+        {
+            [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(8)]
+        public virtual extern string Reference1
+        {
+            [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(9)]
+        public virtual extern string Reference2
+        {
+            [DispId(9), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(9), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(10)]
+        public virtual extern DateTime TaxDate
+        {
+            [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
     }
 
     [Guid("6C7A2DE5-86F2-413E-A102-1CCF05993E5D")]

@@ -12,5 +12,31 @@ namespace TorneVoCOM
 
 		[DispId(16), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		int SetNullValue();
+
+		[DispId(0)]
+		object Value
+		{
+			[DispId(0), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Struct)]
+			get;
+			[DispId(0), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[param: In, MarshalAs(UnmanagedType.Struct)]
+			set;
+		}
+
+		[DispId(1)]
+		string Name
+		{
+			[DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		[DispId(2)]
+		BoFieldTypes Type
+		{
+			[DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			get;
+		}
 	}
 }

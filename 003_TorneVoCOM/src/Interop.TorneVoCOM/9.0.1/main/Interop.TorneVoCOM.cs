@@ -61,6 +61,36 @@ namespace TorneVoCOM
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(16)]
         public virtual extern int SetNullValue();
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(0)]
+        public virtual extern object Value
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(0)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(0)]
+            [param: global::System.Runtime.InteropServices.InAttribute(), global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
+            set;
+        }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern string Name
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual extern global::TorneVoCOM.BoFieldTypes Type
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(2)]
+            get;
+        }
     }
 
     #endregion
@@ -86,6 +116,14 @@ namespace TorneVoCOM
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)(1))]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(global::System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
         public virtual extern global::System.Collections.IEnumerator GetEnumerator();
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern int Count
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+            get;
+        }
     }
 
     #endregion

@@ -21,5 +21,11 @@ namespace SAPbouiCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(12)]
         public virtual extern void UnBind();
+
+        [DispId(1)]
+        public virtual extern string TableName { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        [DispId(2)]
+        public virtual extern string Alias { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(2)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 }

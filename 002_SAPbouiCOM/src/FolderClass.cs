@@ -18,5 +18,8 @@ namespace SAPbouiCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(11)]
         public virtual extern void GroupWith([In][MarshalAs(UnmanagedType.BStr)] string TargetUID);
+
+        [DispId(1)]
+        public virtual extern DataBind DataBind { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

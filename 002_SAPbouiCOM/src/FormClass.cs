@@ -52,5 +52,35 @@ namespace SAPbouiCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(101)]
         public virtual extern void EnableFormatSearch();
+
+        [DispId(0)]
+        public virtual extern Items Items { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(1)]
+        public virtual extern string UniqueID { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        [DispId(2)]
+        public virtual extern BoFormMode Mode { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(2)] [param: In] set; }
+
+        [DispId(3)]
+        public virtual extern int Left { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(3)] [param: In] set; }
+
+        [DispId(4)]
+        public virtual extern int Top { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(4)] [param: In] set; }
+
+        [DispId(5)]
+        public virtual extern bool Visible { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(5)] [param: In] set; }
+
+        [DispId(6)]
+        public virtual extern bool Selected { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(6)] get; }
+
+        [DispId(7)]
+        public virtual extern FormDataSources DataSources { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(7)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(8)]
+        public virtual extern ChooseFromListCollection ChooseFromLists { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(8)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(9)]
+        public virtual extern int Width { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(9)] [param: In] set; }
     }
 }

@@ -10,5 +10,7 @@ namespace SAPbouiCOM
     [ComImport, TypeLibType((short) 4160), Guid("45E24ACA-91B5-5121-9004-CF0A81BC56E2")]
     public interface IConditions
     {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
+        Condition Add();
     }
 }

@@ -22,5 +22,10 @@ namespace SAPbouiCOM
         [DispId(12)]
         void UnBind();
     
+        [DispId(1)]
+        string TableName { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        [DispId(2)]
+        string Alias { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(2)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 }

@@ -10,5 +10,7 @@ namespace SAPbouiCOM
     [ComImport, TypeLibType((short) 4160), Guid("092620AB-0545-57A0-A10D-76F647535106")]
     public interface IField
     {
+        [DispId(1)]
+        BoFieldsType Type { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] get; }
     }
 }

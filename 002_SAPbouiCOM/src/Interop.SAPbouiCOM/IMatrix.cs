@@ -51,5 +51,11 @@ namespace SAPbouiCOM {
         void LoadFromDataSourceEx([In] bool bRebuildMatrix = false);
         [DispId(81)]
         void ClearRowData([In] int RowNum);
+        [DispId(0)]
+        Columns Columns { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(2)]
+        int RowCount { [DispId(2)] get; }
+        [DispId(3)]
+        BoMatrixSelect SelectionMode { [DispId(3)] get; [DispId(3)] [param: In] set; }
     }
 }

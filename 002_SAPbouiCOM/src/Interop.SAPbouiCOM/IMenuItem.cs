@@ -9,5 +9,9 @@ namespace SAPbouiCOM {
     public interface IMenuItem {
         [DispId(50)]
         void Activate();
+        [DispId(0)]
+        Menus SubMenus { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(1)]
+        bool Enabled { [DispId(1)] get; [DispId(1)] [param: In] set; }
     }
 }

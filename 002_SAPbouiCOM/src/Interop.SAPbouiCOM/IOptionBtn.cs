@@ -7,5 +7,9 @@ namespace SAPbouiCOM {
     public interface IOptionBtn {
         [DispId(10)]
         void GroupWith([In] [MarshalAs(UnmanagedType.BStr)] string TargetUID);
+        [DispId(1)]
+        bool Selected { [DispId(1)] get; [DispId(1)] [param: In] set; }
+        [DispId(2)]
+        DataBind DataBind { [DispId(2)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

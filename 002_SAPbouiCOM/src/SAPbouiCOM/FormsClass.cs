@@ -23,5 +23,7 @@ namespace SAPbouiCOM
         public virtual extern Form GetForm([In, MarshalAs(UnmanagedType.BStr)] string Type, [In] int Count);
         [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] [DispId(0x36)]
         public virtual extern EventForm GetEventForm([In, MarshalAs(UnmanagedType.BStr)] string formTypeID);
+        [DispId(1)]
+        public virtual extern Form ActiveForm { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

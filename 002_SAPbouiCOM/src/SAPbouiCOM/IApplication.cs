@@ -41,5 +41,17 @@ namespace SAPbouiCOM
         string ServerInvoke([In, MarshalAs(UnmanagedType.BStr)] string RequestUri);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x69)]
         void RemoveWindowsMessage([In] BoWindowsMessageType messageType, [In] bool toProcess);
+        [DispId(1)]
+        Forms Forms { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(2)]
+        Menus Menus { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(2)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(3)]
+        StatusBar StatusBar { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(3)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(4)]
+        Desktop Desktop { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(4)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(5)]
+        Company Company { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(5)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(6)]
+        BoLanguages Language { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(6)] get; }
     }
 }

@@ -10,5 +10,7 @@ namespace SAPbouiCOM
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
         void Click([In] BoCellClickType ClickType = BoCellClickType.ct_Regular, [In] int ModifiersMask = 0);
+        [DispId(0)]
+        object Specific { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
     }
 }

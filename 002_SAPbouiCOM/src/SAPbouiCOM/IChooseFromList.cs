@@ -11,5 +11,7 @@ namespace SAPbouiCOM
         Conditions GetConditions();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
         void SetConditions([In, MarshalAs(UnmanagedType.Interface)] Conditions pConditions);
+        [DispId(1)]
+        string UniqueID { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 }

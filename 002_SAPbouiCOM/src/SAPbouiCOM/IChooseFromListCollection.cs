@@ -15,5 +15,7 @@ namespace SAPbouiCOM
         ChooseFromList Add([In, MarshalAs(UnmanagedType.Interface)] ChooseFromListCreationParams creationPack);
         [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall), DispId(-4)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
+        [DispId(1)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] get; }
     }
 }

@@ -9,5 +9,13 @@ namespace SAPbouiCOM
     {
         [DispId(0x39)]
         void ClickPicker();
+        [DispId(1)]
+        string String { [DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(2)]
+        DataBind DataBind { [DispId(2)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(3)]
+        string ChooseFromListUID { [DispId(3)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(3)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(4)]
+        string ChooseFromListAlias { [DispId(4)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(4)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
 }

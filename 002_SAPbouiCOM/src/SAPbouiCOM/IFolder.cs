@@ -11,5 +11,7 @@ namespace SAPbouiCOM
         void Select();
         [DispId(11)]
         void GroupWith([In, MarshalAs(UnmanagedType.BStr)] string TargetUID);
+        [DispId(1)]
+        DataBind DataBind { [DispId(1)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

@@ -29,5 +29,25 @@ namespace SAPbouiCOM
         void Resize([In] int lWidth, [In] int lHeight);
         [DispId(0x65)]
         void EnableFormatSearch();
+        [DispId(0)]
+        Items Items { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(1)]
+        string UniqueID { [DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(2)]
+        BoFormMode Mode { [DispId(2)] get; [DispId(2)] [param: In] set; }
+        [DispId(3)]
+        int Left { [DispId(3)] get; [DispId(3)] [param: In] set; }
+        [DispId(4)]
+        int Top { [DispId(4)] get; [DispId(4)] [param: In] set; }
+        [DispId(5)]
+        bool Visible { [DispId(5)] get; [DispId(5)] [param: In] set; }
+        [DispId(6)]
+        bool Selected { [DispId(6)] get; }
+        [DispId(7)]
+        FormDataSources DataSources { [DispId(7)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(8)]
+        ChooseFromListCollection ChooseFromLists { [DispId(8)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(9)]
+        int Width { [DispId(9)] get; [DispId(9)] [param: In] set; }
     }
 }

@@ -24,5 +24,7 @@ namespace SAPbouiCOM
         Form GetForm([In, MarshalAs(UnmanagedType.BStr)] string Type, [In] int Count);
         [DispId(0x36)]
         EventForm GetEventForm([In, MarshalAs(UnmanagedType.BStr)] string formTypeID);
+        [DispId(1)]
+        Form ActiveForm { [DispId(1)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

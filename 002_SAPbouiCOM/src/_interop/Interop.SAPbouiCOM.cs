@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
 
 namespace SAPbouiCOM{
 
@@ -150,6 +151,9 @@ namespace SAPbouiCOM{
         /// <param name="Mode">Determines the method of loading the series, for more information see BoSeriesMode enumeration</param>
         [DispId(6)]
         void LoadSeries([In,MarshalAs(UnmanagedType.BStr)] string ObjectType, [In] BoSeriesMode Mode);
+
+        [DispId(1)]
+        int Count { [DispId(1)] get; }
     }
 
     /// <summary>
@@ -364,6 +368,36 @@ namespace SAPbouiCOM
         /// <exception cref="ArgumentException">In case of invalid parameters value</exception>
         [DispId(210)]
         public virtual extern void SetAutoManagedAttribute([In] BoAutoManagedAttr AttrType, [In] int ModeMask, [In] BoModeVisualBehavior Behavior);
+
+        [DispId(0)]
+        public virtual extern object Specific { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+
+        [DispId(1)]
+        public virtual extern string UniqueID { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        [DispId(2)]
+        public virtual extern BoFormItemTypes Type { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(2)] get; }
+
+        [DispId(3)]
+        public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(3)] [param: In] set; }
+
+        [DispId(4)]
+        public virtual extern bool Visible { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(4)] [param: In] set; }
+
+        [DispId(5)]
+        public virtual extern int Width { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(5)] [param: In] set; }
+
+        [DispId(6)]
+        public virtual extern int FromPane { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(6)] [param: In] set; }
+
+        [DispId(7)]
+        public virtual extern int ToPane { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(7)] [param: In] set; }
+
+        [DispId(8)]
+        public virtual extern string LinkTo { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(8)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(8)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(9)]
+        public virtual extern bool AffectsFormMode { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(9)] [param: In] set; }
     }
 
     /// <summary>
@@ -555,6 +589,15 @@ namespace SAPbouiCOM
         /// <param name="RowNum">Row number</param>
         [DispId(81)]
         public virtual extern void ClearRowData([In] int RowNum);
+
+        [DispId(0)]
+        public virtual extern Columns Columns { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(2)]
+        public virtual extern int RowCount { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(2)] get; }
+
+        [DispId(3)]
+        public virtual extern BoMatrixSelect SelectionMode { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(3)] [param: In] set; }
     }
 
     /// <summary>
@@ -572,6 +615,12 @@ namespace SAPbouiCOM
         /// </summary>
         [DispId(50)]
         public virtual extern void Activate();
+
+        [DispId(0)]
+        public virtual extern Menus SubMenus { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(1)]
+        public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] [param: In] set; }
     }
 
     /// <summary>
@@ -590,6 +639,12 @@ namespace SAPbouiCOM
         /// <param name="TargetUID">UID of the control to group with</param>
         [DispId(10)]
         public virtual extern void GroupWith([In, MarshalAs(UnmanagedType.BStr)] string TargetUID);
+
+        [DispId(1)]
+        public virtual extern bool Selected { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] [param: In] set; }
+
+        [DispId(2)]
+        public virtual extern DataBind DataBind { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(2)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [Guid("40824EE4-705D-4072-BE95-663BD291A9D9")]

@@ -2769,7 +2769,7 @@ namespace CALLAZA.Base.AddOn
                 }
                 else
                 {
-                    if (pVal.FormUID.ToUpper().IndexOf("F_") != -1)
+                    if (pVal.FormUID.ToUpper().IndexOf("F_") != -1 && callaza_i_clsCurrentFormSAP != null)
                     {
                         callaza_i_clsCurrentFormSAP.CALLAZA_m_HandleFormEvent(ref pVal, out BubbleEvent);
                         callaza_i_clsCurrentForm = callaza_i_clsCurrentFormSAP;
@@ -2797,7 +2797,7 @@ namespace CALLAZA.Base.AddOn
                 }
                 else
                 {
-                    if (BusinessObjectInfo.FormUID.ToUpper().IndexOf("F_") != -1)
+                    if (BusinessObjectInfo.FormUID.ToUpper().IndexOf("F_") != -1 && callaza_i_clsCurrentFormSAP != null)
                         callaza_i_clsCurrentFormSAP.CALLAZA_m_HandleFormDataEvent(ref BusinessObjectInfo, out BubbleEvent);
                     else
                         BubbleEvent = true;

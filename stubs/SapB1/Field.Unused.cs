@@ -1,0 +1,10 @@
+// SAP Business One stand-in (not SAP Business One): the members of Field's API interfaces that nothing calls.
+using System;
+
+namespace SapB1
+{
+	public partial class Field
+	{
+		int global::TorneVoCOM.IField.SetNullValue() { throw new NotSupportedException(); }
+	}
+}

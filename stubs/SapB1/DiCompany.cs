@@ -63,8 +63,8 @@ namespace SapB1
 		{
 			if (Connected)
 				return 0;
-			if (loginContext == null && CompanyDB != host.Database.Name)
-				return SetError(-4008, "Company database not found: " + CompanyDB);
+			if (loginContext == null && host.DiCompany != null)
+				return SetError(-111, "Log on with SetSboLoginContext first");
 			try
 			{
 				connection = host.Database.Connect();

@@ -58,7 +58,7 @@ namespace SapB1
 		{
 			Host host = new Host(connectionString, writer);
 			host.Database.OpenOrCreate();
-			ComPlumbing.Install(() => new SboGuiApi(host), () => new DiCompany(host));
+			ComPlumbing.Install(() => new SboGuiApi(host), () => new RcwCompany(host));
 			host.DiCompany = new DiCompany(host);
 			host.DiCompany.Connect();
 			host.Application = new Application(host);

@@ -37,5 +37,19 @@ namespace CALLAZA.Tests
 			Assert.Equal("TST_MENU", menu.LastMenuBefore);
 			Assert.Equal("TST_MENU", menu.LastMenuAfter);
 		}
+
+		[Fact]
+		public void OtherConnectModeLogsOnANewCompany()
+		{
+			TestAddOn addOn = standIn.StartAddOn("B");
+
+			Assert.Equal(0, addOn.CALLAZA_m_CompanyConnect("A"));
+
+			Assert.NotSame(standIn.Host.DiCompany, addOn.CALLAZA_p_SboCompany);
+			Assert.True(addOn.CALLAZA_p_SboCompany.Connected);
+			Assert.Equal(standIn.DatabaseName, addOn.CALLAZA_p_SboCompany.CompanyDB);
+			addOn.CALLAZA_m_CompanyDisconnect();
+			Assert.Null(addOn.CALLAZA_p_SboCompany);
+		}
 	}
 }

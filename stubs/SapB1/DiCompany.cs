@@ -134,6 +134,7 @@ namespace SapB1
 			switch (Object)
 			{
 				case BoObjectTypes.BoRecordset: return new Recordset(this);
+				// business objects: one case line each
 			}
 			throw new COMException("Business object not supported by the stand-in: " + Object, unchecked((int)0x80004001));
 		}

@@ -257,6 +257,8 @@ namespace SapB1
 		public void LoadFromDataSource(int rows)
 		{
 			string value;
+			if (dataBind.TableName == "")
+				return;
 			for (int row = 0; row < rows; row++)
 				if (dataBind.TryGet(row, out value))
 					values[row] = value;
@@ -264,6 +266,8 @@ namespace SapB1
 
 		public void FlushToDataSource(int rows)
 		{
+			if (dataBind.TableName == "")
+				return;
 			for (int row = 0; row < rows; row++)
 				dataBind.TrySet(row, values[row]);
 		}

@@ -10,8 +10,6 @@ namespace SapB1
 		global::SAPbouiCOM.EventFilters global::SAPbouiCOM.IApplication.GetFilter() { throw new NotSupportedException(); }
 		int global::SAPbouiCOM.IApplication.GetFormItemDefaultHeight(global::SAPbouiCOM.BoFormSizeableItemTypes itemType) { throw new NotSupportedException(); }
 		int global::SAPbouiCOM.IApplication.GetFormItemDefaultWidth(global::SAPbouiCOM.BoFormSizeableItemTypes itemType) { throw new NotSupportedException(); }
-		string global::SAPbouiCOM.IApplication.GetLastBatchResults() { throw new NotSupportedException(); }
-		void global::SAPbouiCOM.IApplication.LoadBatchActions(ref string XmlStr) { throw new NotSupportedException(); }
 		global::SAPbouiCOM.Form global::SAPbouiCOM.IApplication.OpenForm(global::SAPbouiCOM.BoFormObjectEnum sysObjectType, string bstrUDOObjectType, string bstrObjectKey) { throw new NotSupportedException(); }
 		void global::SAPbouiCOM.IApplication.RemoveWindowsMessage(global::SAPbouiCOM.BoWindowsMessageType messageType, bool toProcess) { throw new NotSupportedException(); }
 		void global::SAPbouiCOM.IApplication.SendKeys(string Text) { throw new NotSupportedException(); }

@@ -36,3 +36,11 @@ CREATE FUNCTION OBJECTPROPERTY(objectId BIGINT, property VARCHAR(64)) RETURNS IN
   RETURN (SELECT CASE WHEN property = 'IsProcedure' THEN MAX(xtype = 'P') WHEN property = 'IsUserTable' THEN MAX(xtype = 'U')
     WHEN property IN ('IsScalarFunction', 'IsTableFunction') THEN MAX(xtype = 'FN') WHEN property = 'IsView' THEN MAX(xtype = 'V') END
     FROM sysobjects WHERE id = objectId)
+GO
+CREATE TABLE OUTB (TableName NVARCHAR(50) NOT NULL PRIMARY KEY, Descr NVARCHAR(100), TblNum INT, ObjectType INT NOT NULL DEFAULT 0, Archivable CHAR(1) DEFAULT 'N')
+GO
+CREATE TABLE CUFD (TableID NVARCHAR(50) NOT NULL, FieldID SMALLINT NOT NULL, AliasID NVARCHAR(50) NOT NULL, Descr NVARCHAR(254), TypeID CHAR(1),
+  EditType CHAR(1), SizeID INT, EditSize INT, Dflt NVARCHAR(254), NotNull CHAR(1) DEFAULT 'N', PRIMARY KEY (TableID, FieldID))
+GO
+CREATE TABLE UFD1 (TableID NVARCHAR(50) NOT NULL, FieldID SMALLINT NOT NULL, IndexID SMALLINT NOT NULL, FldValue NVARCHAR(254), Descr NVARCHAR(254),
+  PRIMARY KEY (TableID, FieldID, IndexID))

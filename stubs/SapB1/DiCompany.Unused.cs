@@ -22,6 +22,5 @@ namespace SapB1
 		global::TorneVoCOM.BoObjectTypes global::TorneVoCOM.ICompany.GetXMLobjectType(string FileName, int Index) { throw new NotSupportedException(); }
 		int global::TorneVoCOM.ICompany.InvalidateCache(string TableName) { throw new NotSupportedException(); }
 		bool global::TorneVoCOM.ICompany.IsDTCTransactionObjectSet() { throw new NotSupportedException(); }
-		global::TorneVoCOM.UserTables global::TorneVoCOM.ICompany.UserTables { get { throw new NotSupportedException(); } }
 	}
 }

@@ -135,8 +135,20 @@ namespace SapB1
 			{
 				case BoObjectTypes.BoRecordset: return new Recordset(this);
 				// business objects: one case line each
+				case BoObjectTypes.oUserTables: return new UserTablesMD(this);
+				case BoObjectTypes.oUserFields: return new UserFieldsMD(this);
 			}
 			throw new COMException("Business object not supported by the stand-in: " + Object, unchecked((int)0x80004001));
+		}
+
+		/// <summary>The user tables of OUTB; UserTables.Item(name) gives a row object of [@name].</summary>
+		public TorneVoCOM.UserTables UserTables
+		{
+			get
+			{
+				RequireConnection();
+				return new UserTables(this);
+			}
 		}
 
 		public TorneVoCOM.CompanyService GetCompanyService()
@@ -174,6 +186,14 @@ namespace SapB1
 				}
 			}
 			return table;
+		}
+
+		/// <summary>A command on the company's connection (inside its transaction, if any), run as written: for
+		/// business objects that pass their values as parameters.</summary>
+		public MySqlCommand Command(string sql)
+		{
+			RequireConnection();
+			return new MySqlCommand(sql, connection, transaction);
 		}
 
 		public int Execute(string sql)

@@ -32,6 +32,8 @@ namespace SapB1
 			foreach (Column column in columns.List)
 				column.InsertRows(at, RowCount);
 			this.RowCount += RowCount;
+			for (int row = at; row < at + RowCount; row++)
+				SetLineData(row + 1);
 		}
 
 		public void DeleteRow(int RowNum)
@@ -128,12 +130,21 @@ namespace SapB1
 				column.FlushToDataSource(RowCount);
 		}
 
+		/// <summary>Copies the row's cells into the user data sources the columns are bound to.</summary>
 		public void GetLineData(int RowNum)
 		{
+			foreach (Column column in columns.List)
+				if (((DataBind)column.DataBind).TableName == "")
+					((DataBind)column.DataBind).TrySet(0, column.GetValue(RowNum - 1));
 		}
 
+		/// <summary>Copies the bound user data sources into the row's cells.</summary>
 		public void SetLineData(int RowNum)
 		{
+			string value;
+			foreach (Column column in columns.List)
+				if (((DataBind)column.DataBind).TableName == "" && ((DataBind)column.DataBind).TryGet(0, out value))
+					column.SetValue(RowNum - 1, value);
 		}
 
 		public void AutoResizeColumns()

@@ -1,0 +1,12 @@
+// SAP Business One stand-in (not SAP Business One): the members of UserTable's API interfaces that nothing calls.
+using System;
+
+namespace SapB1
+{
+	public partial class UserTable
+	{
+		string global::TorneVoCOM.IUserTable.GetAsXML() { throw new NotSupportedException(); }
+		void global::TorneVoCOM.IUserTable.SaveToFile(string FileName) { throw new NotSupportedException(); }
+		void global::TorneVoCOM.IUserTable.SaveXML(ref string FileName) { throw new NotSupportedException(); }
+	}
+}

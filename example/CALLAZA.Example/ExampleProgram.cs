@@ -10,7 +10,7 @@ namespace CALLAZA.Example
 		[STAThread]
 		public static void Main()
 		{
-			CALLAZA_ExampleAddOn callaza_l_clsAddOn = CALLAZA_ExampleAddOn.CALLAZA_m_Start(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\'));
+			CALLAZA_ExampleAddOn callaza_l_clsAddOn = CALLAZA_ExampleAddOn.CALLAZA_m_Start(System.IO.Path.GetDirectoryName(typeof(ExampleProgram).Assembly.Location));
 			callaza_l_clsAddOn.CALLAZA_m_CreateMenu("CALLAZA_SAPMENU");
 			System.Windows.Forms.Application.Run();
 		}

@@ -90,6 +90,10 @@ namespace SapB1
 				{
 					AppDomain.CurrentDomain.ExecuteAssembly(addOnPath, addOnArgs.ToArray());
 				}
+				catch (ThreadAbortException)
+				{
+					Print("Add-on ended");
+				}
 				catch (Exception exception)
 				{
 					Print("Add-on ended: " + exception);

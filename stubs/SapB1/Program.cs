@@ -21,6 +21,9 @@ namespace SapB1
 			string[] addOnArgs = new string[args.Length - 2];
 			Array.Copy(args, 2, addOnArgs, 0, addOnArgs.Length);
 			Thread thread = host.RunAddOn(addOn, addOnArgs);
+			// the user starts working once the add-on waits in its message loop (or has ended)
+			for (int wait = 0; wait < 600 && (thread.ThreadState & (ThreadState.WaitSleepJoin | ThreadState.Stopped)) == 0; wait++)
+				Thread.Sleep(100);
 			host.Print("SAP Business One stand-in: company " + host.Database.Name + ", add-on " + Path.GetFileName(addOn) + " started. Commands: " + Commands.Help);
 			Commands commands = new Commands(host);
 			string line;

@@ -9,16 +9,20 @@ namespace CALLAZA.Tests
 {
 	/// <summary>The SAP Business One stand-in, started in-process on a fresh company database of the
 	/// MariaDB server named by CALLAZA_TEST_MARIADB (default Server=localhost;Port=3306;User=root).</summary>
-	public sealed class StandInFixture : IDisposable
+	public class StandInFixture : IDisposable
 	{
 		public static readonly string Server = Environment.GetEnvironmentVariable("CALLAZA_TEST_MARIADB") ?? "Server=localhost;Port=3306;User=root";
 
-		public StandInFixture()
+		public StandInFixture() : this("ln_English")
+		{
+		}
+
+		protected StandInFixture(string language)
 		{
 			DatabaseName = "CALLAZA_T" + DateTime.Now.ToString("HHmmssfff");
 			StartUpPath = Path.Combine(Path.GetTempPath(), DatabaseName);
 			Directory.CreateDirectory(StartUpPath);
-			Host = Host.Start(Server + ";Database=" + DatabaseName + ";Language=ln_English");
+			Host = Host.Start(Server + ";Database=" + DatabaseName + ";Language=" + language);
 			Host.SetAddOnCommandLine(Path.Combine(StartUpPath, "TestAddOn.exe"), new string[0]);
 		}
 
@@ -41,6 +45,13 @@ namespace CALLAZA.Tests
 				using (MySqlCommand drop = new MySqlCommand("DROP DATABASE IF EXISTS `" + DatabaseName + "`", connection))
 					drop.ExecuteNonQuery();
 			}
+		}
+	}
+
+	public sealed class CzechStandInFixture : StandInFixture
+	{
+		public CzechStandInFixture() : base("ln_Czech_Cz")
+		{
 		}
 	}
 

@@ -60,33 +60,31 @@ namespace SapB1
 		public DataTable Query(string sql)
 		{
 			using (MySqlConnection connection = Connect())
-			{
-				DataTable table = new DataTable();
-				string rewritten = Rewrite(sql);
-				if (rewritten.Trim().Length == 0)
-					return table;
-				using (MySqlCommand command = new MySqlCommand(rewritten, connection))
-				using (MySqlDataReader reader = command.ExecuteReader())
-				{
-					do
-					{
-						if (reader.FieldCount > 0)
-						{
-							table = new DataTable();
-							table.Load(reader);
-							if (reader.IsClosed)
-								break;
-						}
-					} while (!reader.IsClosed && reader.NextResult());
-				}
-				return table;
-			}
+				return Query(connection, null, sql);
 		}
 
-		public int Execute(string sql)
+		/// <summary>Runs one statement (rewritten) on a connection; the last result set it gives, as a table.</summary>
+		public static DataTable Query(MySqlConnection connection, MySqlTransaction transaction, string sql)
 		{
-			using (MySqlConnection connection = Connect())
-				return Execute(connection, Rewrite(sql));
+			DataTable table = new DataTable();
+			string rewritten = Rewrite(sql);
+			if (rewritten.Trim().Length == 0)
+				return table;
+			using (MySqlCommand command = new MySqlCommand(rewritten, connection, transaction))
+			using (MySqlDataReader reader = command.ExecuteReader())
+			{
+				while (true)
+				{
+					if (reader.FieldCount > 0)
+					{
+						table = new DataTable();
+						table.Load(reader);
+					}
+					if (reader.IsClosed || !reader.NextResult())
+						break;
+				}
+			}
+			return table;
 		}
 
 		public static int Execute(MySqlConnection connection, string sql)

@@ -167,25 +167,7 @@ namespace SapB1
 		public DataTable Query(string sql)
 		{
 			RequireConnection();
-			string rewritten = Database.Rewrite(sql);
-			DataTable table = new DataTable();
-			if (rewritten.Trim().Length == 0)
-				return table;
-			using (MySqlCommand command = new MySqlCommand(rewritten, connection, transaction))
-			using (MySqlDataReader reader = command.ExecuteReader())
-			{
-				while (true)
-				{
-					if (reader.FieldCount > 0)
-					{
-						table = new DataTable();
-						table.Load(reader);
-					}
-					if (reader.IsClosed || !reader.NextResult())
-						break;
-				}
-			}
-			return table;
+			return Database.Query(connection, transaction, sql);
 		}
 
 		/// <summary>A command on the company's connection (inside its transaction, if any), run as written: for

@@ -12,9 +12,7 @@ namespace SapB1
 {
 	public class Host
 	{
-		private static Host current;
 		private readonly Dictionary<string, string> settings = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-		private readonly List<string> output = new List<string>();
 		private readonly TextWriter writer;
 
 		[DllImport("__Internal")]
@@ -37,14 +35,12 @@ namespace SapB1
 			Database = new Database(settings);
 		}
 
-		public static Host Current { get { return current; } }
 		public string ConnectionString { get; private set; }
 		public BoLanguages Language { get; private set; }
 		public Database Database { get; private set; }
 		public Application Application { get; private set; }
 		public DiCompany DiCompany { get; private set; }
 		public Thread AddOnThread { get; private set; }
-		public IList<string> Output { get { return output; } }
 
 		public string Setting(string name, string fallback)
 		{
@@ -63,7 +59,6 @@ namespace SapB1
 			host.DiCompany.Connect();
 			host.Application = new Application(host);
 			host.Application.FormList.Open("F_1", "169", "Main Menu");
-			current = host;
 			return host;
 		}
 
@@ -107,8 +102,6 @@ namespace SapB1
 
 		public void Print(string text)
 		{
-			lock (output)
-				output.Add(text);
 			if (writer != null)
 				writer.WriteLine(text);
 		}

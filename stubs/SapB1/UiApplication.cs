@@ -230,12 +230,9 @@ namespace SapB1
 			this.application = application;
 		}
 
-		public string Text { get; private set; }
-
 		/// <summary>Prints the message with its type.</summary>
 		public void SetText(string Text, BoMessageTime Seconds = BoMessageTime.bmt_Medium, BoStatusBarMessageType Type = BoStatusBarMessageType.smt_Error)
 		{
-			this.Text = Text;
 			application.Host.Print("StatusBar [" + Type + "]: " + Text);
 			application.RaiseStatusBarEvent(Text, Type);
 		}

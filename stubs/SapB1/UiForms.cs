@@ -156,8 +156,6 @@ namespace SapB1
 		public int Width { get; set; }
 		public int Height { get; set; }
 		public bool Visible { get; set; }
-		public bool Frozen { get; private set; }
-		public bool Modal { get; set; }
 		public bool Closed { get; private set; }
 		public SAPbouiCOM.Items Items { get { return items; } }
 		public Items ItemList { get { return items; } }
@@ -181,7 +179,6 @@ namespace SapB1
 
 		public void Freeze(bool newVal)
 		{
-			Frozen = newVal;
 		}
 
 		public void Update()

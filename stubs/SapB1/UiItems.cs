@@ -39,7 +39,6 @@ namespace SapB1
 		public string LinkTo { get; set; }
 		public bool AffectsFormMode { get; set; }
 		public string Description { get; set; }
-		public int Clicks { get; private set; }
 
 		/// <summary>The item's kind-specific object: EditText, StaticText, Button, ComboBox, ...</summary>
 		public object Specific
@@ -86,7 +85,6 @@ namespace SapB1
 
 		public void Click(BoCellClickType ClickType = BoCellClickType.ct_Regular)
 		{
-			Clicks++;
 			form.Application.Host.UserClick(form, this, ClickType == BoCellClickType.ct_Double);
 		}
 
@@ -253,20 +251,12 @@ namespace SapB1
 
 		public void Select(object Index, BoSearchKey SearchKey = BoSearchKey.psk_ByValue)
 		{
-			ValidValue found = validValues.Find(Index, SearchKey);
-			if (found == null && SearchKey != BoSearchKey.psk_Index)
-				found = validValues.Find(Index, SearchKey == BoSearchKey.psk_ByValue ? BoSearchKey.psk_ByDescription : BoSearchKey.psk_ByValue);
-			if (found == null)
-				throw new COMException("Item - Invalid value  [66000-2]", unchecked((int)0x80004005));
-			Value = found.Value;
+			Value = validValues.Choose(Index, SearchKey, false).Value;
 		}
 
 		public void SelectExclusive(object Index, BoSearchKey SearchKey = BoSearchKey.psk_ByValue)
 		{
-			ValidValue found = validValues.Find(Index, SearchKey);
-			if (found == null)
-				throw new COMException("Item - Invalid value  [66000-2]", unchecked((int)0x80004005));
-			Value = found.Value;
+			Value = validValues.Choose(Index, SearchKey, true).Value;
 		}
 	}
 
@@ -401,6 +391,18 @@ namespace SapB1
 			if (found == null)
 				throw new COMException("Valid value - Not found  [66000-29]", unchecked((int)0x80004005));
 			list.Remove(found);
+		}
+
+		/// <summary>The value a combo box's Select takes: by value falls back to by description and back,
+		/// unless the selection is exclusive.</summary>
+		public ValidValue Choose(object index, BoSearchKey key, bool exclusive)
+		{
+			ValidValue found = Find(index, key);
+			if (found == null && !exclusive && key != BoSearchKey.psk_Index)
+				found = Find(index, key == BoSearchKey.psk_ByValue ? BoSearchKey.psk_ByDescription : BoSearchKey.psk_ByValue);
+			if (found == null)
+				throw new COMException("Item - Invalid value  [66000-2]", unchecked((int)0x80004005));
+			return found;
 		}
 
 		public ValidValue Find(object index, BoSearchKey key)

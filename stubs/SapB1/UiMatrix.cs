@@ -379,20 +379,12 @@ namespace SapB1
 
 		public void Select(object Index, BoSearchKey SearchKey = BoSearchKey.psk_ByValue)
 		{
-			ValidValue found = ((ValidValues)column.ValidValues).Find(Index, SearchKey);
-			if (found == null && SearchKey != BoSearchKey.psk_Index)
-				found = ((ValidValues)column.ValidValues).Find(Index, SearchKey == BoSearchKey.psk_ByValue ? BoSearchKey.psk_ByDescription : BoSearchKey.psk_ByValue);
-			if (found == null)
-				throw new COMException("Item - Invalid value  [66000-2]", unchecked((int)0x80004005));
-			column.SetValue(row - 1, found.Value);
+			column.SetValue(row - 1, ((ValidValues)column.ValidValues).Choose(Index, SearchKey, false).Value);
 		}
 
 		public void SelectExclusive(object Index, BoSearchKey SearchKey = BoSearchKey.psk_ByValue)
 		{
-			ValidValue found = ((ValidValues)column.ValidValues).Find(Index, SearchKey);
-			if (found == null)
-				throw new COMException("Item - Invalid value  [66000-2]", unchecked((int)0x80004005));
-			column.SetValue(row - 1, found.Value);
+			column.SetValue(row - 1, ((ValidValues)column.ValidValues).Choose(Index, SearchKey, true).Value);
 		}
 	}
 

@@ -44,3 +44,9 @@ CREATE TABLE CUFD (TableID NVARCHAR(50) NOT NULL, FieldID SMALLINT NOT NULL, Ali
 GO
 CREATE TABLE UFD1 (TableID NVARCHAR(50) NOT NULL, FieldID SMALLINT NOT NULL, IndexID SMALLINT NOT NULL, FldValue NVARCHAR(254), Descr NVARCHAR(254),
   PRIMARY KEY (TableID, FieldID, IndexID))
+GO
+CREATE TABLE OACT (AcctCode NVARCHAR(15) NOT NULL PRIMARY KEY, AcctName NVARCHAR(100), FormatCode NVARCHAR(210), Postable CHAR(1) DEFAULT 'Y')
+GO
+INSERT INTO OACT VALUES (N'211000', N'Pokladnica', N'211000', 'Y'), (N'221000', N'Bankové účty', N'221000', 'Y'), (N'311000', N'Odberatelia', N'311000', 'Y'),
+  (N'321000', N'Dodávatelia', N'321000', 'Y'), (N'501000', N'Spotreba materiálu', N'501000', 'Y'), (N'602000', N'Tržby z predaja služieb', N'602000', 'Y'),
+  (N'112000', N'Materiál na sklade', N'112000', 'Y'), (N'500000', N'Spotrebované nákupy', N'500000', 'N')

@@ -137,6 +137,10 @@ namespace SapB1
 				// business objects: one case line each
 				case BoObjectTypes.oUserTables: return new UserTablesMD(this);
 				case BoObjectTypes.oUserFields: return new UserFieldsMD(this);
+				case BoObjectTypes.oUserObjectsMD: return new UserObjectsMD(this);
+				case BoObjectTypes.oQueryCategories: return new QueryCategories(this);
+				case BoObjectTypes.oUserQueries: return new UserQueries(this);
+				case BoObjectTypes.oFormattedSearches: return new FormattedSearches(this);
 			}
 			throw new COMException("Business object not supported by the stand-in: " + Object, unchecked((int)0x80004001));
 		}

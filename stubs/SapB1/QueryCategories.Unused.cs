@@ -1,0 +1,12 @@
+// SAP Business One stand-in (not SAP Business One): the members of QueryCategories's API interfaces that nothing calls.
+using System;
+
+namespace SapB1
+{
+	public partial class QueryCategories
+	{
+		string global::TorneVoCOM.IQueryCategories.GetAsXML() { throw new NotSupportedException(); }
+		void global::TorneVoCOM.IQueryCategories.SaveToFile(string FileName) { throw new NotSupportedException(); }
+		void global::TorneVoCOM.IQueryCategories.SaveXML(ref string FileName) { throw new NotSupportedException(); }
+	}
+}

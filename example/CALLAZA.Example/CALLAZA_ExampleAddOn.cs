@@ -48,7 +48,9 @@ namespace CALLAZA.Example
 
 			string callaza_l_sLogFile = "";
 			int callaza_l_iCount = 0;
-			CALLAZA_DBGenerSQL callaza_l_clsDBGener = new CALLAZA_DBGenerSQL(this, CALLAZA_p_SboCompany, ref callaza_l_sLogFile, new ArrayList());
+			// versions for the set-up log (AddOn/Reports): the company's (none yet), then the add-on's: add-on, structure, stored procedures, user-defined objects
+			ArrayList callaza_l_alVersions = new ArrayList { "", "", "", "", CALLAZA_p_AddOnVersion, CALLAZA_p_AddOnVersion, "", "" };
+			CALLAZA_DBGenerSQL callaza_l_clsDBGener = new CALLAZA_DBGenerSQL(this, CALLAZA_p_SboCompany, ref callaza_l_sLogFile, callaza_l_alVersions);
 			callaza_l_clsDBGener.CALLAZA_m_DBGenerCompany(callaza_l_dsTables, callaza_l_dsTables.Tables["Column"].Rows.Count + callaza_l_dsTables.Tables["Table"].Rows.Count, ref callaza_l_iCount);
 		}
 

@@ -18,6 +18,7 @@ namespace SapB1
 		private UserObjectMD_FindColumns findColumns = new UserObjectMD_FindColumns();
 		private string loadedCode;
 
+		/// <summary>A new object has OUDO's defaults: master data, Delete and Overwrite DLL file on, the other services off.</summary>
 		public UserObjectsMD(DiCompany company)
 		{
 			this.company = company;

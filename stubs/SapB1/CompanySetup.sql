@@ -11,9 +11,9 @@ GO
 INSERT INTO OADM VALUES (N'Demo Slovensko s.r.o.', N'SK', N'Demo Slovensko', N'SK2020123456', N'2020123456',
   N'35123456', N'+421 2 1234 5678', N'EUR', N'EUR', 'N', 1, N'.', 0, N' ', N',', 3, 2, 2, 4, 2, 2)
 GO
-CREATE TABLE OUSR (USERID INT PRIMARY KEY, USER_CODE NVARCHAR(25), U_NAME NVARCHAR(155), E_Mail NVARCHAR(100), Tel1 NVARCHAR(20), SUPERUSER CHAR(1))
+CREATE TABLE OUSR (USERID INT PRIMARY KEY, USER_CODE NVARCHAR(25), U_NAME NVARCHAR(155), E_Mail NVARCHAR(100), Tel1 NVARCHAR(20), PortNum NVARCHAR(50), SUPERUSER CHAR(1))
 GO
-INSERT INTO OUSR VALUES (1, N'manager', N'Manager', N'manager@example.com', N'+421 900 000 001', 'Y'), (2, N'novak', N'Ján Novák', N'novak@example.com', N'+421 900 000 002', 'N')
+INSERT INTO OUSR VALUES (1, N'manager', N'Manager', N'manager@example.com', N'+421 900 000 001', N'+421 905 000 001', 'Y'), (2, N'novak', N'Ján Novák', N'novak@example.com', N'+421 900 000 002', N'+421 905 000 002', 'N')
 GO
 CREATE TABLE OCRN (CurrCode NVARCHAR(3) PRIMARY KEY, CurrName NVARCHAR(20), DocCurrCod NVARCHAR(3))
 GO
@@ -50,3 +50,7 @@ GO
 INSERT INTO OACT VALUES (N'211000', N'Pokladnica', N'211000', 'Y'), (N'221000', N'Bankové účty', N'221000', 'Y'), (N'311000', N'Odberatelia', N'311000', 'Y'),
   (N'321000', N'Dodávatelia', N'321000', 'Y'), (N'501000', N'Spotreba materiálu', N'501000', 'Y'), (N'602000', N'Tržby z predaja služieb', N'602000', 'Y'),
   (N'112000', N'Materiál na sklade', N'112000', 'Y'), (N'500000', N'Spotrebované nákupy', N'500000', 'N')
+GO
+CREATE TABLE OHEM (empID INT NOT NULL PRIMARY KEY, lastName NVARCHAR(50), firstName NVARCHAR(50), email NVARCHAR(100), userId INT)
+GO
+INSERT INTO OHEM VALUES (1, N'Kováč', N'Peter', N'peter.kovac@example.com', 1), (2, N'Novák', N'Ján', N'jan.novak@example.com', 2), (3, N'Horváthová', N'Eva', N'eva.horvathova@example.com', NULL)

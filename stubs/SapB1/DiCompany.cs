@@ -137,6 +137,7 @@ namespace SapB1
 				// business objects: one case line each
 				case BoObjectTypes.oUserTables: return new UserTablesMD(this);
 				case BoObjectTypes.oUserFields: return new UserFieldsMD(this);
+				case BoObjectTypes.oUsers: return new Users(this);
 			}
 			throw new COMException("Business object not supported by the stand-in: " + Object, unchecked((int)0x80004001));
 		}

@@ -8,9 +8,7 @@ namespace SapB1
 		global::TorneVoCOM.PeriodCategoryParams global::TorneVoCOM.ICompanyService.CreatePeriod(global::TorneVoCOM.PeriodCategory pIPeriodCategory) { throw new NotSupportedException(); }
 		global::TorneVoCOM.PeriodCategoryParams global::TorneVoCOM.ICompanyService.CreatePeriodWithFinanceParams(global::TorneVoCOM.PeriodCategory pIPeriodCategory, global::TorneVoCOM.FinancePeriodParams pIFinancePeriodParams) { throw new NotSupportedException(); }
 		global::TorneVoCOM.Blob global::TorneVoCOM.ICompanyService.GetBlob(global::TorneVoCOM.BlobParams pIBlobParams) { throw new NotSupportedException(); }
-		object global::TorneVoCOM.ICompanyService.GetBusinessService(global::TorneVoCOM.ServiceTypes enumServiceType) { throw new NotSupportedException(); }
 		global::TorneVoCOM.CompanyInfo global::TorneVoCOM.ICompanyService.GetCompanyInfo() { throw new NotSupportedException(); }
-		object global::TorneVoCOM.ICompanyService.GetDataInterface(global::TorneVoCOM.CompanyServiceDataInterfaces enumMSDI) { throw new NotSupportedException(); }
 		object global::TorneVoCOM.ICompanyService.GetDataInterfaceFromXMLFile(string bstrFileName) { throw new NotSupportedException(); }
 		object global::TorneVoCOM.ICompanyService.GetDataInterfaceFromXMLString(string bstrXMLString) { throw new NotSupportedException(); }
 		global::TorneVoCOM.FeatureStatusCollection global::TorneVoCOM.ICompanyService.GetFeaturesStatus() { throw new NotSupportedException(); }
@@ -26,7 +24,6 @@ namespace SapB1
 		void global::TorneVoCOM.ICompanyService.LoadBlobFromFile(global::TorneVoCOM.BlobParams pIBlobParams) { throw new NotSupportedException(); }
 		global::TorneVoCOM.RoundedData global::TorneVoCOM.ICompanyService.RoundDecimal(global::TorneVoCOM.DecimalData pIDecimalData) { throw new NotSupportedException(); }
 		void global::TorneVoCOM.ICompanyService.SaveBlobToFile(global::TorneVoCOM.BlobParams pIBlobParams) { throw new NotSupportedException(); }
-		void global::TorneVoCOM.ICompanyService.SetBlob(global::TorneVoCOM.BlobParams pIBlobParams, global::TorneVoCOM.Blob pIBlob) { throw new NotSupportedException(); }
 		void global::TorneVoCOM.ICompanyService.UpdateAdminInfo(global::TorneVoCOM.AdminInfo pIAdminInfo) { throw new NotSupportedException(); }
 		void global::TorneVoCOM.ICompanyService.UpdateCompanyInfo(global::TorneVoCOM.CompanyInfo pICompanyInfo) { throw new NotSupportedException(); }
 		void global::TorneVoCOM.ICompanyService.UpdateFinancePeriod(global::TorneVoCOM.FinancePeriod pIFinancePeriod) { throw new NotSupportedException(); }

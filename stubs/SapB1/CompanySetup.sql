@@ -54,3 +54,9 @@ GO
 CREATE TABLE OHEM (empID INT NOT NULL PRIMARY KEY, lastName NVARCHAR(50), firstName NVARCHAR(50), email NVARCHAR(100), userId INT)
 GO
 INSERT INTO OHEM VALUES (1, N'Kováč', N'Peter', N'peter.kovac@example.com', 1), (2, N'Novák', N'Ján', N'jan.novak@example.com', 2), (3, N'Horváthová', N'Eva', N'eva.horvathova@example.com', NULL)
+GO
+CREATE TABLE RDOC (DocCode NVARCHAR(8) NOT NULL PRIMARY KEY, DocName NVARCHAR(120), Author NVARCHAR(155), Notes NVARCHAR(254), TypeCode NVARCHAR(4),
+  Language INT, Category CHAR(1), Template LONGBLOB)
+GO
+CREATE TABLE OCMN (GUID NVARCHAR(32) NOT NULL PRIMARY KEY, Name NVARCHAR(100), Father NVARCHAR(32), Type CHAR(1) DEFAULT 'C', MenuUID NVARCHAR(50),
+  ObjectKey NVARCHAR(200), SortOrder INT)

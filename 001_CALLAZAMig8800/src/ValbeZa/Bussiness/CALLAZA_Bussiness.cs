@@ -526,8 +526,8 @@ namespace CALLAZA.Base.Bussiness
             {
 
                 var callaza_l_slGuidRpt = callaza_a_alParams[0].ToString();
-                var callaza_l_slGuidFather = callaza_a_alParams[2].ToString();
-                var callaza_l_slGuidMenu = callaza_a_alParams[1].ToString();
+                var callaza_l_slGuidFather = callaza_a_alParams[1].ToString();
+                var callaza_l_slGuidMenu = callaza_a_alParams[2].ToString();
                 var callaza_l_alVersion = callaza_a_alParams[6].ToString();
                 var callaza_l_slPos = callaza_a_alParams[7].ToString();
 
@@ -551,8 +551,8 @@ namespace CALLAZA.Base.Bussiness
                 //add SAP menu
                 var callaza_l_bReturnValue = true;
                 string callaza_l_slLayoutCode;
-                if (!CALLAZA_m_ExistRptSAPMenu(callaza_l_slGuidRpt, callaza_l_slLng, callaza_l_slName, callaza_l_slGuidMenu, callaza_l_alVersion, out callaza_l_slLayoutCode))
-                    callaza_l_bReturnValue = CALLAZA_m_AddRptSAPMenu(callaza_l_slGuidRpt, callaza_l_slGuidFather, callaza_l_slName, callaza_l_slLng, callaza_l_slGuidMenu, callaza_l_alVersion, callaza_l_slPos, callaza_l_slLayoutCode);                
+                if (!CALLAZA_m_ExistRptSAPMenu(callaza_l_slGuidMenu, callaza_l_slLng, callaza_l_slName, callaza_l_slGuidRpt, callaza_l_alVersion, out callaza_l_slLayoutCode))
+                    callaza_l_bReturnValue = CALLAZA_m_AddRptSAPMenu(callaza_l_slGuidMenu, callaza_l_slGuidFather, callaza_l_slName, callaza_l_slLng, callaza_l_slGuidRpt, callaza_l_alVersion, callaza_l_slPos, callaza_l_slLayoutCode);                
 
                 if (callaza_l_bReturnValue)
                     callaza_a_alReturn.Add(callaza_l_slName + "...T");

@@ -141,6 +141,7 @@ namespace SapB1
 				case BoObjectTypes.oQueryCategories: return new QueryCategories(this);
 				case BoObjectTypes.oUserQueries: return new UserQueries(this);
 				case BoObjectTypes.oFormattedSearches: return new FormattedSearches(this);
+				case BoObjectTypes.oUsers: return new Users(this);
 			}
 			throw new COMException("Business object not supported by the stand-in: " + Object, unchecked((int)0x80004001));
 		}

@@ -297,6 +297,15 @@ namespace TorneVoCOM
             [param: In, MarshalAs(UnmanagedType.BStr)]
             set;
         }
+        [DispId(10)]
+        double LineTotal
+        {
+            [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
     }
 
     [ComImport, Guid("4ED8248F-4104-4397-BC2B-1DE54AA35E3A"), TypeLibType((short) 0x1040)]

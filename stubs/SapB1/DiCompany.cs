@@ -131,14 +131,37 @@ namespace SapB1
 		public object GetBusinessObject(BoObjectTypes Object)
 		{
 			RequireConnection();
+			if (Object != BoObjectTypes.BoRecordset && !Authorized(Object))
+			{
+				SetError(-1, "You are not permitted to perform this action");
+				throw new COMException(lastErrorMessage, unchecked((int)0x80004005));
+			}
 			switch (Object)
 			{
 				case BoObjectTypes.BoRecordset: return new Recordset(this);
 				// business objects: one case line each
 				case BoObjectTypes.oUserTables: return new UserTablesMD(this);
 				case BoObjectTypes.oUserFields: return new UserFieldsMD(this);
+				case BoObjectTypes.oJournalEntries: return new JournalEntries(this);
+				case BoObjectTypes.oInventoryGenExit: return new Documents(this, Object);
+				case BoObjectTypes.oInvoices: return new Documents(this, Object);
+				case BoObjectTypes.oCreditNotes: return new Documents(this, Object);
+				case BoObjectTypes.oDeliveryNotes: return new Documents(this, Object);
+				case BoObjectTypes.oReturns: return new Documents(this, Object);
+				case BoObjectTypes.oDownPayments: return new Documents(this, Object);
+				case BoObjectTypes.oIncomingPayments: return new Payments();
+				case BoObjectTypes.oVendorPayments: return new Payments();
+				case BoObjectTypes.oChartOfAccounts: return new ChartOfAccounts();
 			}
 			throw new COMException("Business object not supported by the stand-in: " + Object, unchecked((int)0x80004001));
+		}
+
+		/// <summary>Whether the logged-on user may use a business object: a superuser (OUSR.SUPERUSER) may use all,
+		/// another user those whose object type (USR3.PermId) he holds with full or read-only authorization.</summary>
+		private bool Authorized(BoObjectTypes type)
+		{
+			return Convert.ToInt32(UserTableSql.Scalar(this, "SELECT COUNT(*) FROM OUSR WHERE USER_CODE = @p0 AND (SUPERUSER = 'Y' OR EXISTS "
+				+ "(SELECT 1 FROM USR3 WHERE UserLink = OUSR.USERID AND PermId = @p1 AND Permission IN ('F', 'R')))", UserName, ((int)type).ToString())) > 0;
 		}
 
 		/// <summary>The user tables of OUTB; UserTables.Item(name) gives a row object of [@name].</summary>

@@ -112,6 +112,15 @@ namespace TorneVoCOM
             [param: In, MarshalAs(UnmanagedType.BStr)]
             set;
         }
+        [DispId(10)]
+        public virtual extern double LineTotal
+        {
+            [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
     }
 
     [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("E0F9420B-02BE-490B-BE28-1216726EF3FD"), ComImport]

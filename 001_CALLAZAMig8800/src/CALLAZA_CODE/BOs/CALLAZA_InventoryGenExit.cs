@@ -161,6 +161,7 @@ namespace CALLAZA.Base.InventoryGenExit
 						callaza_l_clsInventoryGenExit.Lines.Quantity			= callaza_l_clsInventoryGenExitLine.CALLAZA_p_Quantity;
 						callaza_l_clsInventoryGenExit.Lines.Price				= callaza_l_clsInventoryGenExitLine.CALLAZA_p_Price;
 						callaza_l_clsInventoryGenExit.Lines.UnitPrice			= callaza_l_clsInventoryGenExitLine.CALLAZA_p_UnitPrice;
+						callaza_l_clsInventoryGenExit.Lines.LineTotal			= callaza_l_clsInventoryGenExitLine.CALLAZA_p_LineTotal;
 						callaza_l_clsInventoryGenExit.Lines.AccountCode			= callaza_l_clsInventoryGenExitLine.CALLAZA_p_AccountCode;
 						callaza_l_clsInventoryGenExit.Lines.CostingCode			= callaza_l_clsInventoryGenExitLine.CALLAZA_p_CostingCode;
 						callaza_l_clsInventoryGenExit.Lines.ProjectCode			= callaza_l_clsInventoryGenExitLine.CALLAZA_p_ProjectCode;

@@ -125,7 +125,7 @@ namespace CALLAZA.Base.DataSupply
 
         public int CALLAZA_p_CurrentRowIndex
         {
-            get { return callaza_i_iLastRecord; }
+            get { return callaza_i_iLastIndex; }
         }
 
         #endregion

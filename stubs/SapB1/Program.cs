@@ -20,10 +20,15 @@ namespace SapB1
 			string addOn = Path.GetFullPath(args[1]);
 			string[] addOnArgs = new string[args.Length - 2];
 			Array.Copy(args, 2, addOnArgs, 0, addOnArgs.Length);
+			// the user starts working once the add-on waits in its message loop (WinForms then raises Idle) or has ended
+			ManualResetEvent waiting = new ManualResetEvent(false);
+			EventHandler idle = (sender, e) => waiting.Set();
+			System.Windows.Forms.Application.Idle += idle;
 			Thread thread = host.RunAddOn(addOn, addOnArgs);
-			// the user starts working once the add-on waits in its message loop (or has ended)
-			for (int wait = 0; wait < 600 && (thread.ThreadState & (ThreadState.WaitSleepJoin | ThreadState.Stopped)) == 0; wait++)
-				Thread.Sleep(100);
+			while (!waiting.WaitOne(100) && thread.IsAlive)
+			{
+			}
+			System.Windows.Forms.Application.Idle -= idle;
 			host.Print("SAP Business One stand-in: company " + host.Database.Name + ", add-on " + Path.GetFileName(addOn) + " started. Commands: " + Commands.Help);
 			Commands commands = new Commands(host);
 			string line;

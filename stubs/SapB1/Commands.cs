@@ -16,7 +16,7 @@ namespace SapB1
 			this.host = host;
 		}
 
-		public static readonly string Help = "menus | menu UID | forms | show FORMUID | set FORMUID ITEMUID VALUE | cell FORMUID MATRIX COL ROW VALUE | press FORMUID ITEMUID | select FORMUID ITEMUID VALUE | rightclick FORMUID ITEMUID | close FORMUID | quit";
+		public static readonly string Help = "menus | menu UID | forms | show FORMUID | set FORMUID ITEMUID VALUE | cell FORMUID MATRIX COL ROW VALUE | press FORMUID ITEMUID | select FORMUID ITEMUID VALUE | rightclick FORMUID ITEMUID | close FORMUID | language LANGUAGE | quit";
 
 		/// <summary>Runs one command line; false once the user quits.</summary>
 		public bool Execute(string line)
@@ -64,6 +64,9 @@ namespace SapB1
 					case "close":
 						FormOf(words).Close();
 						Forms();
+						break;
+					case "language":
+						Language(Arg(words, 1));
 						break;
 					default:
 						host.Print("Commands: " + Help);
@@ -190,6 +193,17 @@ namespace SapB1
 			if (form.Mode == BoFormMode.fm_OK_MODE && item.AffectsFormMode)
 				form.Mode = BoFormMode.fm_UPDATE_MODE;
 			host.Print(form.UniqueID + "/" + uid + " = " + combo.Value);
+		}
+
+		/// <summary>The user switches the client's language (a BoLanguages name): the client raises aet_LanguageChanged.</summary>
+		private void Language(string name)
+		{
+			BoLanguages language;
+			if (!Enum.TryParse(name, out language) || !Enum.IsDefined(typeof(BoLanguages), language))
+				throw new ArgumentException("No language " + name);
+			host.Language = language;
+			host.Application.RaiseAppEvent(BoAppEventTypes.aet_LanguageChanged);
+			host.Print("language " + host.Language);
 		}
 
 		private void RightClick(Form form, string uid)

@@ -36,7 +36,7 @@ namespace SapB1
 		}
 
 		public string ConnectionString { get; private set; }
-		public BoLanguages Language { get; private set; }
+		public BoLanguages Language { get; set; }
 		public Database Database { get; private set; }
 		public Application Application { get; private set; }
 		public DiCompany DiCompany { get; private set; }

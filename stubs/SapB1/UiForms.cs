@@ -108,10 +108,12 @@ namespace SapB1
 			active = form;
 		}
 
+		/// <summary>Drops a closed form; the form below becomes the active one. The closing form passes itself,
+		/// while the list holds the reference Open handed out (Mono's COM proxy of it): compared by Equals.</summary>
 		public void Remove(Form form)
 		{
 			list.Remove(form);
-			if (active == form)
+			if (Equals(active, form))
 				active = list.Count > 0 ? list[list.Count - 1] : null;
 		}
 	}
@@ -164,7 +166,7 @@ namespace SapB1
 		public SAPbouiCOM.ChooseFromListCollection ChooseFromLists { get { return chooseFromLists; } }
 		public Dictionary<string, bool> MenuEnabled { get; } = new Dictionary<string, bool>();
 
-		public bool Selected { get { try { return forms.ActiveForm == this; } catch (COMException) { return false; } } }
+		public bool Selected { get { try { return forms.ActiveForm.Equals(this); } catch (COMException) { return false; } } }
 
 		public BoFormMode Mode
 		{

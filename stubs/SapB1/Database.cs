@@ -1,5 +1,6 @@
 // SAP Business One stand-in (not SAP Business One): the company database on the local MariaDB
-// server, with the T-SQL forms the framework sends rewritten for MariaDB (sql_mode=MSSQL).
+// server, with the T-SQL forms the framework sends rewritten for MariaDB (sql_mode=MSSQL, with
+// NO_BACKSLASH_ESCAPES: a backslash is an ordinary character, as in T-SQL).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -35,7 +36,7 @@ namespace SapB1
 			using (MySqlConnection connection = new MySqlConnection(serverConnection))
 			{
 				connection.Open();
-				Execute(connection, "SET sql_mode='MSSQL'");
+				Execute(connection, "SET sql_mode='MSSQL,NO_BACKSLASH_ESCAPES'");
 				object exists = Scalar(connection, "SELECT COUNT(*) FROM information_schema.schemata WHERE schema_name = '" + Name.Replace("'", "''") + "'");
 				if (Convert.ToInt32(exists) > 0)
 					return;
@@ -52,7 +53,7 @@ namespace SapB1
 		{
 			MySqlConnection connection = new MySqlConnection(serverConnection + ";Database=" + Name);
 			connection.Open();
-			Execute(connection, "SET sql_mode='MSSQL'");
+			Execute(connection, "SET sql_mode='MSSQL,NO_BACKSLASH_ESCAPES'");
 			return connection;
 		}
 

@@ -50,3 +50,6 @@ GO
 INSERT INTO OACT VALUES (N'211000', N'Pokladnica', N'211000', 'Y'), (N'221000', N'Bankové účty', N'221000', 'Y'), (N'311000', N'Odberatelia', N'311000', 'Y'),
   (N'321000', N'Dodávatelia', N'321000', 'Y'), (N'501000', N'Spotreba materiálu', N'501000', 'Y'), (N'602000', N'Tržby z predaja služieb', N'602000', 'Y'),
   (N'112000', N'Materiál na sklade', N'112000', 'Y'), (N'500000', N'Spotrebované nákupy', N'500000', 'N')
+GO
+ALTER TABLE OADM ADD EnbSgmnAct CHAR(1) NOT NULL DEFAULT 'N'
+GO

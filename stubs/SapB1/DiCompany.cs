@@ -342,6 +342,15 @@ namespace SapB1
 				throw new COMException("No administration data (OADM)", unchecked((int)0x80004005));
 			return new AdminInfo(oadm.Rows[0]);
 		}
+
+		/// <summary>The company's settings (OADM).</summary>
+		public TorneVoCOM.CompanyInfo GetCompanyInfo()
+		{
+			DataTable oadm = company.Query("SELECT * FROM OADM");
+			if (oadm.Rows.Count == 0)
+				throw new COMException("No administration data (OADM)", unchecked((int)0x80004005));
+			return new CompanyInfo(oadm.Rows[0]);
+		}
 	}
 
 	public partial class AdminInfo : StandInComObject, TorneVoCOM.AdminInfo
@@ -392,5 +401,15 @@ namespace SapB1
 		public string FederalTaxID2 { get; set; }
 		public string AdditionalIdNumber { get; set; }
 		public string PhoneNumber1 { get; set; }
+	}
+
+	public partial class CompanyInfo : StandInComObject, TorneVoCOM.CompanyInfo
+	{
+		public CompanyInfo(DataRow oadm)
+		{
+			EnableAccountSegmentation = Convert.ToString(oadm["EnbSgmnAct"]) == "Y" ? BoYesNoEnum.tYES : BoYesNoEnum.tNO;
+		}
+
+		public BoYesNoEnum EnableAccountSegmentation { get; set; }
 	}
 }

@@ -289,7 +289,7 @@ namespace CALLAZA.Base.Bussiness
 
         public string CALLAZA_m_OdstranKodMeny(string callaza_a_sHodnota, ArrayList callaza_a_alCurrencies)
         {
-            string  sValue      = "";
+            string  sValue      = callaza_a_sHodnota;
             int     iIndexOf    = 0;
 
             try

@@ -781,6 +781,7 @@ namespace CALLAZA.Base.Bussiness
                 }
                 else
                     callaza_lcl_dateTime = callaza_lcl_dateTime.AddMonths(1);
+                callaza_lcl_dateTime = callaza_lcl_dateTime.AddDays(-callaza_lcl_dateTime.Day);
 
                 // ".", "-" and "/"
                 if (callaza_a_bOutputDateSeparator)

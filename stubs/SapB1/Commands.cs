@@ -174,7 +174,7 @@ namespace SapB1
 				throw new ArgumentException("Item " + uid + " is disabled");
 			if (item.Type == BoFormItemTypes.it_FOLDER)
 				((Folder)item.Specific).Select();
-			bool done = host.RaiseItem(form, uid, "", 0, BoEventTypes.et_ITEM_PRESSED);
+			bool done = host.RaiseItem(form, uid, "", 0, BoEventTypes.et_ITEM_PRESSED, item.Pressed);
 			if (done && uid == "2" && !form.Closed)
 				form.Close();
 			host.Print("pressed " + form.UniqueID + "/" + uid + (form.Closed ? " (form closed)" : " (mode " + form.Mode + ")"));

@@ -125,6 +125,30 @@ namespace SapB1
 				((EditText)((Item)form.Items.Add(value[0], BoFormItemTypes.it_EDIT)).Specific).String = value[1];
 		}
 
+		/// <summary>Financials > Chart of Accounts: form 804 in find mode with the account code (13) and its
+		/// button 1, which finds the account by its code in OACT and shows it (ok mode).</summary>
+		public void OpenChartOfAccountsForm()
+		{
+			Form form = Application.FormList.Open("F_" + (Application.FormList.Count + 1), "804", "Chart of Accounts");
+			EditText code = (EditText)((Item)form.Items.Add("13", BoFormItemTypes.it_EDIT)).Specific;
+			Item find = (Item)form.Items.Add("1", BoFormItemTypes.it_BUTTON);
+			((Button)find.Specific).Caption = "Find";
+			find.Pressed = () =>
+			{
+				if (form.Mode != BoFormMode.fm_FIND_MODE)
+					return;
+				object account = DiCompany.Scalar("SELECT AcctCode FROM OACT WHERE AcctCode = N'" + code.Value.Replace("'", "''") + "'");
+				if (account == null)
+				{
+					Application.StatusBar.SetText("No matching records found", BoMessageTime.bmt_Short, BoStatusBarMessageType.smt_Error);
+					return;
+				}
+				code.Value = (string)account;
+				form.Mode = BoFormMode.fm_OK_MODE;
+			};
+			form.Mode = BoFormMode.fm_FIND_MODE;
+		}
+
 		/// <summary>Raises an item event before, and after unless a handler stopped it; returns whether it went on.</summary>
 		public bool RaiseItem(Form form, string itemUID, string colUID, int row, BoEventTypes type, Action action = null)
 		{
@@ -142,9 +166,11 @@ namespace SapB1
 
 		public void UserClick(Form form, Item item, bool twice)
 		{
-			RaiseItem(form, item.UniqueID, "", 0, BoEventTypes.et_CLICK);
+			bool clicked = RaiseItem(form, item.UniqueID, "", 0, BoEventTypes.et_CLICK);
 			if (twice)
 				RaiseItem(form, item.UniqueID, "", 0, BoEventTypes.et_DOUBLE_CLICK);
+			if (clicked && item.Type == BoFormItemTypes.it_BUTTON)
+				RaiseItem(form, item.UniqueID, "", 0, BoEventTypes.et_ITEM_PRESSED, item.Pressed);
 		}
 
 		public void UserClickCell(Column column, int row, bool twice)

@@ -39,6 +39,8 @@ namespace SapB1
 		public string LinkTo { get; set; }
 		public bool AffectsFormMode { get; set; }
 		public string Description { get; set; }
+		/// <summary>What the client itself does when the user presses this button (on its own forms).</summary>
+		public Action Pressed { get; set; }
 
 		/// <summary>The item's kind-specific object: EditText, StaticText, Button, ComboBox, ...</summary>
 		public object Specific

@@ -116,13 +116,17 @@ namespace SapB1
 			}
 		}
 
-		/// <summary>The client's own menus that the framework uses: modules (43520), the toolbar's
-		/// record and row menus, and Help > About (257), which opens the system information form 999999.</summary>
+		/// <summary>The client's own menus that the framework uses: modules (43520) with Financials > Chart of
+		/// Accounts (1537, form 804), the toolbar's record and row menus, and Help > About (257), which opens
+		/// the system information form 999999.</summary>
 		public void AddSystemMenus()
 		{
 			MenuItem modules = Insert("43520", "Modules", BoMenuType.mt_POPUP, -1, true);
 			Menus moduleMenus = (Menus)modules.SubMenus;
 			moduleMenus.Insert("3328", "Administration", BoMenuType.mt_POPUP, -1, true);
+			MenuItem financials = moduleMenus.Insert("1536", "Financials", BoMenuType.mt_POPUP, -1, true);
+			MenuItem accounts = ((Menus)financials.SubMenus).Insert("1537", "Chart of Accounts", BoMenuType.mt_STRING, -1, true);
+			accounts.Action = () => application.Host.OpenChartOfAccountsForm();
 			MenuItem data = Insert("1280", "Data", BoMenuType.mt_POPUP, -1, true);
 			string[][] dataMenus = {
 				new[] { "1281", "Find" }, new[] { "1282", "Add New" }, new[] { "1288", "Next Record" }, new[] { "1289", "Previous Record" },

@@ -8,7 +8,6 @@ namespace SapB1
 		global::TorneVoCOM.PeriodCategoryParams global::TorneVoCOM.ICompanyService.CreatePeriod(global::TorneVoCOM.PeriodCategory pIPeriodCategory) { throw new NotSupportedException(); }
 		global::TorneVoCOM.PeriodCategoryParams global::TorneVoCOM.ICompanyService.CreatePeriodWithFinanceParams(global::TorneVoCOM.PeriodCategory pIPeriodCategory, global::TorneVoCOM.FinancePeriodParams pIFinancePeriodParams) { throw new NotSupportedException(); }
 		global::TorneVoCOM.Blob global::TorneVoCOM.ICompanyService.GetBlob(global::TorneVoCOM.BlobParams pIBlobParams) { throw new NotSupportedException(); }
-		global::TorneVoCOM.CompanyInfo global::TorneVoCOM.ICompanyService.GetCompanyInfo() { throw new NotSupportedException(); }
 		object global::TorneVoCOM.ICompanyService.GetDataInterfaceFromXMLFile(string bstrFileName) { throw new NotSupportedException(); }
 		object global::TorneVoCOM.ICompanyService.GetDataInterfaceFromXMLString(string bstrXMLString) { throw new NotSupportedException(); }
 		global::TorneVoCOM.FeatureStatusCollection global::TorneVoCOM.ICompanyService.GetFeaturesStatus() { throw new NotSupportedException(); }

@@ -6,10 +6,10 @@ CREATE TABLE OADM (
   CompnyName NVARCHAR(100), Country NVARCHAR(3), PrintHeadr NVARCHAR(100), TaxIdNum NVARCHAR(32), TaxIdNum2 NVARCHAR(32),
   AddtnlId NVARCHAR(32), Phone1 NVARCHAR(20), MainCurncy NVARCHAR(3), SysCurrncy NVARCHAR(3), DirectRate CHAR(1),
   DateFormat INT, DateSep NVARCHAR(1), TimeFormat INT, ThousSep NVARCHAR(1), DecSep NVARCHAR(1),
-  QtyDec INT, PriceDec INT, SumDec INT, RateDec INT, PercentDec INT, MeasureDec INT)
+  QtyDec INT, PriceDec INT, SumDec INT, RateDec INT, PercentDec INT, MeasureDec INT, EnbSgmnAct CHAR(1) NOT NULL DEFAULT 'N')
 GO
 INSERT INTO OADM VALUES (N'Demo Slovensko s.r.o.', N'SK', N'Demo Slovensko', N'SK2020123456', N'2020123456',
-  N'35123456', N'+421 2 1234 5678', N'EUR', N'EUR', 'N', 1, N'.', 0, N' ', N',', 3, 2, 2, 4, 2, 2)
+  N'35123456', N'+421 2 1234 5678', N'EUR', N'EUR', 'N', 1, N'.', 0, N' ', N',', 3, 2, 2, 4, 2, 2, 'N')
 GO
 CREATE TABLE OUSR (USERID INT PRIMARY KEY, USER_CODE NVARCHAR(25), U_NAME NVARCHAR(155), E_Mail NVARCHAR(100), Tel1 NVARCHAR(20), PortNum NVARCHAR(50), SUPERUSER CHAR(1))
 GO

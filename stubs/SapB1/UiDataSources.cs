@@ -318,7 +318,7 @@ namespace SapB1
 		{
 			Conditions copy = new Conditions();
 			foreach (Condition each in list)
-				copy.list.Add(each.Copy());
+				copy.List.Add(each.Copy());
 			return copy;
 		}
 	}

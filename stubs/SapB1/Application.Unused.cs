@@ -12,7 +12,6 @@ namespace SapB1
 		int global::SAPbouiCOM.IApplication.GetFormItemDefaultWidth(global::SAPbouiCOM.BoFormSizeableItemTypes itemType) { throw new NotSupportedException(); }
 		global::SAPbouiCOM.Form global::SAPbouiCOM.IApplication.OpenForm(global::SAPbouiCOM.BoFormObjectEnum sysObjectType, string bstrUDOObjectType, string bstrObjectKey) { throw new NotSupportedException(); }
 		void global::SAPbouiCOM.IApplication.RemoveWindowsMessage(global::SAPbouiCOM.BoWindowsMessageType messageType, bool toProcess) { throw new NotSupportedException(); }
-		void global::SAPbouiCOM.IApplication.SendKeys(string Text) { throw new NotSupportedException(); }
 		string global::SAPbouiCOM.IApplication.Serialize(string inXML) { throw new NotSupportedException(); }
 		string global::SAPbouiCOM.IApplication.ServerInvoke(string RequestUri) { throw new NotSupportedException(); }
 		void global::SAPbouiCOM.IApplication.SetFilter(global::SAPbouiCOM.EventFilters Filter) { throw new NotSupportedException(); }

@@ -142,6 +142,8 @@ namespace SapB1
 
 		public void UserClick(Form form, Item item, bool twice)
 		{
+			if (item.TakesFocus)
+				form.ActiveItem = item.UniqueID;
 			RaiseItem(form, item.UniqueID, "", 0, BoEventTypes.et_CLICK);
 			if (twice)
 				RaiseItem(form, item.UniqueID, "", 0, BoEventTypes.et_DOUBLE_CLICK);

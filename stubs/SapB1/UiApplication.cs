@@ -103,6 +103,14 @@ namespace SapB1
 			RaiseMenuEvent(MenuUID, false);
 		}
 
+		/// <summary>Types keys into the active form; the stand-in types the TAB key, which moves the focus on.</summary>
+		public void SendKeys(string Text)
+		{
+			if (Text != "{TAB}")
+				throw new NotSupportedException("The stand-in sends only {TAB}, not " + Text);
+			((Form)forms.ActiveForm).FocusNext();
+		}
+
 		public object CreateObject(BoCreatableObjectType Type)
 		{
 			switch (Type)

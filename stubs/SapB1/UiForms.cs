@@ -164,6 +164,9 @@ namespace SapB1
 		public SAPbouiCOM.ChooseFromListCollection ChooseFromLists { get { return chooseFromLists; } }
 		public Dictionary<string, bool> MenuEnabled { get; } = new Dictionary<string, bool>();
 
+		/// <summary>The UID of the item that has the focus ("" when none).</summary>
+		public string ActiveItem { get; set; } = "";
+
 		public bool Selected { get { try { return forms.ActiveForm == this; } catch (COMException) { return false; } } }
 
 		public BoFormMode Mode
@@ -193,6 +196,19 @@ namespace SapB1
 		{
 			Width += lWidth;
 			Height += lHeight;
+		}
+
+		/// <summary>The user's TAB: the focus moves on to the next item, in the items' order, that takes it.</summary>
+		public void FocusNext()
+		{
+			int at = items.List.IndexOf(items.Find(ActiveItem));
+			for (int step = 1; step <= items.Count; step++)
+				if (items.List[(at + step) % items.Count].TakesFocus)
+				{
+					ActiveItem = items.List[(at + step) % items.Count].UniqueID;
+					return;
+				}
+			ActiveItem = "";
 		}
 
 		public void EnableMenu(string MenuUID, bool EnableFlag)

@@ -70,6 +70,17 @@ namespace SapB1
 			throw new COMException("Item - Kind not supported by the stand-in: " + Type, unchecked((int)0x80004001));
 		}
 
+		/// <summary>Whether the user can put the focus on the item: one that takes input, enabled and shown
+		/// on the form's pane (the stand-in's forms stay on pane 0).</summary>
+		public bool TakesFocus
+		{
+			get
+			{
+				return Visible && Enabled && FromPane <= 0 && ToPane >= 0 && (Type == BoFormItemTypes.it_EDIT || Type == BoFormItemTypes.it_EXTEDIT
+					|| Type == BoFormItemTypes.it_COMBO_BOX || Type == BoFormItemTypes.it_CHECK_BOX || Type == BoFormItemTypes.it_OPTION_BUTTON || Type == BoFormItemTypes.it_MATRIX);
+			}
+		}
+
 		/// <summary>The value the user sees in the item, whatever its kind.</summary>
 		public string Text
 		{
@@ -312,6 +323,7 @@ namespace SapB1
 	{
 		private readonly Item item;
 		private readonly DataBind dataBind;
+		private string group;
 
 		public Folder(Item item)
 		{
@@ -323,15 +335,24 @@ namespace SapB1
 		public bool Selected { get; private set; }
 		public SAPbouiCOM.DataBind DataBind { get { return dataBind; } }
 
+		/// <summary>The first folder of the folder's group (GroupWith chains folders to it).</summary>
+		public string Group
+		{
+			get { return group == null ? item.UniqueID : ((Folder)item.Form.Items.Item(group).Specific).Group; }
+		}
+
+		/// <summary>Selects the folder and unselects the other folders of its group. Items are compared by
+		/// UID: Mono hands this class's own item reference and the form's list different wrappers.</summary>
 		public void Select()
 		{
 			foreach (Item other in item.Form.ItemList.List)
-				if (other.Type == BoFormItemTypes.it_FOLDER)
-					((Folder)other.Specific).Selected = other == item;
+				if (other.Type == BoFormItemTypes.it_FOLDER && ((Folder)other.Specific).Group == Group)
+					((Folder)other.Specific).Selected = other.UniqueID == item.UniqueID;
 		}
 
 		public void GroupWith(string TargetUID)
 		{
+			group = ((Item)item.Form.Items.Item(TargetUID)).UniqueID;
 		}
 	}
 

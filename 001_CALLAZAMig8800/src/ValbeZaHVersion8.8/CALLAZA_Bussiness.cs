@@ -342,6 +342,7 @@ namespace CALLAZA.Base.Bussiness
                 else
                 {
                     string sColumnAlias = (callaza_a_sboMatrix.Columns.Item(callaza_a_oColumnIndex) as SAPbouiCOM.IColumn).DataBind.Alias;
+                    callaza_a_sboMatrix.GetLineData(callaza_a_iRow);
                     (callaza_a_sboForm as SAPbouiCOM.IForm).DataSources.UserDataSources.Item(sColumnAlias).ValueEx = callaza_a_sValue;
                     callaza_a_sboMatrix.SetLineData(callaza_a_iRow);
                 }

@@ -41,11 +41,11 @@ namespace CALLAZA.Base.Bussiness
                 {
                     foreach (DataColumn dtColumn in dtRow.Table.Columns)
                     {
-                        if (this.CALLAZA_p_MatrixCompanyMapping.CALLAZA_p_MatrixColumnNames.Contains(dtColumn.ColumnName))
+                        if (callaza_a_clsMatrixCompanyMapping.CALLAZA_p_MatrixColumnNames.Contains(dtColumn.ColumnName))
                         {
-                            int i = this.CALLAZA_p_MatrixCompanyMapping.CALLAZA_p_MatrixColumnNames.IndexOf(dtColumn.ColumnName);
-                            string sCompanyField = this.CALLAZA_p_MatrixCompanyMapping.CALLAZA_p_CompanyFieldsNames[i].ToString();
-                            if (dtColumn.ColumnName == this.CALLAZA_p_MatrixCompanyMapping.CALLAZA_p_PrimaryKey)
+                            int i = callaza_a_clsMatrixCompanyMapping.CALLAZA_p_MatrixColumnNames.IndexOf(dtColumn.ColumnName);
+                            string sCompanyField = callaza_a_clsMatrixCompanyMapping.CALLAZA_p_CompanyFieldsNames[i].ToString();
+                            if (dtColumn.ColumnName == callaza_a_clsMatrixCompanyMapping.CALLAZA_p_PrimaryKey)
                             {
                                 string sCompanyFieldValue = "";
                                 if (callaza_a_Enum == callaza_enum_MatrixOperation.Add)
@@ -64,7 +64,7 @@ namespace CALLAZA.Base.Bussiness
                             }
                             else
                             {
-                                string sCompanyFieldValue = this.CALLAZA_p_MatrixCompanyMapping.CALLAZA_p_AdditiveValues[i].ToString();
+                                string sCompanyFieldValue = callaza_a_clsMatrixCompanyMapping.CALLAZA_p_AdditiveValues[i].ToString();
                                 if (sCompanyFieldValue != "")
                                     clsRecordCompany.CALLAZA_m_SetUserFieldAndValue(sCompanyField, sCompanyFieldValue);
                                 else
@@ -118,11 +118,11 @@ namespace CALLAZA.Base.Bussiness
                 {
                     foreach (DataColumn dtColumn in dtRow.Table.Columns)
                     {
-                        if (this.CALLAZA_p_MatrixCompanyMapping.CALLAZA_p_MatrixColumnNames.Contains(dtColumn.ColumnName))
+                        if (callaza_a_clsMatrixCompanyMapping.CALLAZA_p_MatrixColumnNames.Contains(dtColumn.ColumnName))
                         {
-                            int i = this.CALLAZA_p_MatrixCompanyMapping.CALLAZA_p_MatrixColumnNames.IndexOf(dtColumn.ColumnName);
-                            string sCompanyField = this.CALLAZA_p_MatrixCompanyMapping.CALLAZA_p_CompanyFieldsNames[i].ToString();
-                            if (dtColumn.ColumnName == this.CALLAZA_p_MatrixCompanyMapping.CALLAZA_p_PrimaryKey)
+                            int i = callaza_a_clsMatrixCompanyMapping.CALLAZA_p_MatrixColumnNames.IndexOf(dtColumn.ColumnName);
+                            string sCompanyField = callaza_a_clsMatrixCompanyMapping.CALLAZA_p_CompanyFieldsNames[i].ToString();
+                            if (dtColumn.ColumnName == callaza_a_clsMatrixCompanyMapping.CALLAZA_p_PrimaryKey)
                             {
                                 string sCompanyFieldValue = "";
                                 if (callaza_a_Enum == callaza_enum_MatrixOperation.Add)
@@ -141,7 +141,7 @@ namespace CALLAZA.Base.Bussiness
                             }
                             else
                             {
-                                string sCompanyFieldValue = this.CALLAZA_p_MatrixCompanyMapping.CALLAZA_p_AdditiveValues[i].ToString();
+                                string sCompanyFieldValue = callaza_a_clsMatrixCompanyMapping.CALLAZA_p_AdditiveValues[i].ToString();
                                 if (sCompanyFieldValue != "")
                                     clsRecordCompany.CALLAZA_m_SetUserFieldAndValue(sCompanyField, sCompanyFieldValue);
                                 else
@@ -199,7 +199,7 @@ namespace CALLAZA.Base.Bussiness
         {
             int iPocetZnakov = callaza_a_sItemUID.LastIndexOf("_");
             int iPocetZnakovTableName = callaza_a_sUserTableName.LastIndexOf("_");
-            string sFieldName = "U_" + callaza_a_sUserTableName.Substring(0, iPocetZnakovTableName) + callaza_a_sItemUID.Substring((iPocetZnakov + 1));
+            string sFieldName = "U_" + callaza_a_sUserTableName.Substring(0, iPocetZnakovTableName + 1) + callaza_a_sItemUID.Substring((iPocetZnakov + 1));
             sFieldName = sFieldName.Replace("@", "");
             return sFieldName;
         }

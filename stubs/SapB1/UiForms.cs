@@ -203,11 +203,14 @@ namespace SapB1
 		{
 			int at = items.List.IndexOf(items.Find(ActiveItem));
 			for (int step = 1; step <= items.Count; step++)
-				if (items.List[(at + step) % items.Count].TakesFocus)
+			{
+				Item next = items.List[(at + step) % items.Count];
+				if (next.TakesFocus)
 				{
-					ActiveItem = items.List[(at + step) % items.Count].UniqueID;
+					ActiveItem = next.UniqueID;
 					return;
 				}
+			}
 			ActiveItem = "";
 		}
 

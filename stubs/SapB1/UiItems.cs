@@ -341,8 +341,8 @@ namespace SapB1
 			get { return group == null ? item.UniqueID : ((Folder)item.Form.Items.Item(group).Specific).Group; }
 		}
 
-		/// <summary>Selects the folder and unselects the other folders of its group. Items are compared by
-		/// UID: Mono hands this class's own item reference and the form's list different wrappers.</summary>
+		/// <summary>Selects the folder and unselects the other folders of its group. Items are compared by UID:
+		/// under Mono the item a folder was made with and the same item in the form's list are different references.</summary>
 		public void Select()
 		{
 			foreach (Item other in item.Form.ItemList.List)

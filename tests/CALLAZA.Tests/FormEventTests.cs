@@ -31,7 +31,7 @@ namespace CALLAZA.Tests
 		[Fact]
 		public void ModalChildBlocksItsParentUntilItCloses()
 		{
-			FormsAddOn addOn = new FormsAddOn(standIn.StartUpPath);
+			HookFormsAddOn addOn = new HookFormsAddOn(standIn.StartUpPath);
 			HookForm parent = (HookForm)addOn.CALLAZA_m_CreateForm("TST_MODAL", null);
 			HookForm child = (HookForm)addOn.CALLAZA_m_CreateForm("TST_MODAL", parent, true);
 
@@ -48,7 +48,7 @@ namespace CALLAZA.Tests
 		[Fact]
 		public void EventsReachTheFormsHooks()
 		{
-			FormsAddOn addOn = new FormsAddOn(standIn.StartUpPath);
+			HookFormsAddOn addOn = new HookFormsAddOn(standIn.StartUpPath);
 			HookForm form = (HookForm)addOn.CALLAZA_m_CreateForm("TST_EVENTS", null);
 			HookForm sapForm = (HookForm)addOn.CALLAZA_m_CreateForm("CALLAZA_SAPFORM", null);
 
@@ -74,7 +74,7 @@ namespace CALLAZA.Tests
 		{
 			standIn.Host.Database.Query("CREATE TABLE [@TST_REC] (Code NVARCHAR(50) NOT NULL PRIMARY KEY, Name NVARCHAR(100))");
 			standIn.Host.Database.Query("INSERT INTO [@TST_REC] (Code, Name) VALUES ('1', 'Alpha'), ('2', 'Beta'), ('3', 'Gamma')");
-			FormsAddOn addOn = new FormsAddOn(standIn.StartUpPath);
+			HookFormsAddOn addOn = new HookFormsAddOn(standIn.StartUpPath);
 			Form form = standIn.Host.Application.FormList.Find(addOn.CALLAZA_m_CreateForm("TST_RECORDS", null).CALLAZA_p_FormUID);
 
 			user.Execute("menu 1291");
@@ -93,9 +93,9 @@ namespace CALLAZA.Tests
 	}
 
 	/// <summary>An add-on whose forms are all HookForms, read from its Forms/<language> folder.</summary>
-	public class FormsAddOn : TestAddOn
+	public class HookFormsAddOn : TestAddOn
 	{
-		public FormsAddOn(string startUpPath) : base("B", startUpPath)
+		public HookFormsAddOn(string startUpPath) : base("B", startUpPath)
 		{
 			CALLAZA_m_HandleUserForms(true);
 		}

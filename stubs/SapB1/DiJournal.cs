@@ -19,10 +19,7 @@ namespace SapB1
 		/// <summary>Writes the row's values into their columns of a new row of the table.</summary>
 		public void Insert(DiCompany company, string table)
 		{
-			List<string> parameters = new List<string>();
-			foreach (string column in Keys)
-				parameters.Add("@p" + parameters.Count);
-			UserTableSql.Execute(company, "INSERT INTO " + table + " (" + string.Join(", ", Keys) + ") VALUES (" + string.Join(", ", parameters) + ")", new List<object>(Values).ToArray());
+			UserTableSql.Insert(company, table, Keys, new List<object>(Values));
 		}
 	}
 

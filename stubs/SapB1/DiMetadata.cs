@@ -402,35 +402,24 @@ namespace SapB1
 		}
 	}
 
-	/// <summary>A user field's valid values: lines of Value and Description. A new object has one empty line;
-	/// Add appends a line and makes it the current one; lines with an empty Value are not written.</summary>
-	public partial class ValidValuesMD : StandInComObject, TorneVoCOM.ValidValuesMD
+	/// <summary>The lines of a metadata object's collection (valid values, child tables, find columns), two texts each.
+	/// A new collection has one empty line; Add appends a line and makes it the current one; lines with an empty first
+	/// text are not written.</summary>
+	public abstract class MetadataLines : StandInComObject
 	{
-		private readonly List<string[]> lines = new List<string[]> { new[] { "", "" } };
-		private int current;
+		protected readonly List<string[]> lines = new List<string[]> { new[] { "", "" } };
+		protected int current;
 		private bool loaded;
 
-		public int Count { get { return lines.Count; } }
+		protected string[] Current { get { return lines[current]; } }
 
-		public string Value
-		{
-			get { return lines[current][0]; }
-			set { lines[current][0] = value ?? ""; }
-		}
-
-		public string Description
-		{
-			get { return lines[current][1]; }
-			set { lines[current][1] = value ?? ""; }
-		}
-
-		/// <summary>Takes a line read from UFD1.</summary>
-		public void Load(string value, string description)
+		/// <summary>Takes a line read from the database.</summary>
+		public void Load(string first, string second)
 		{
 			if (!loaded)
 				lines.Clear();
 			loaded = true;
-			lines.Add(new[] { value, description });
+			lines.Add(new[] { first, second });
 			current = 0;
 		}
 
@@ -445,6 +434,31 @@ namespace SapB1
 			if (LineNum < 0 || LineNum >= lines.Count)
 				throw new COMException("SetCurrentLine - Invalid row number: " + LineNum, unchecked((int)0x80004005));
 			current = LineNum;
+		}
+
+		/// <summary>The lines to write, in their order.</summary>
+		public List<string[]> Lines()
+		{
+			return lines.FindAll(line => line[0].Trim() != "");
+		}
+	}
+
+	/// <summary>A user field's valid values: lines of Value and Description. A new object has one empty line;
+	/// Add appends a line and makes it the current one; lines with an empty Value are not written.</summary>
+	public partial class ValidValuesMD : MetadataLines, TorneVoCOM.ValidValuesMD
+	{
+		public int Count { get { return lines.Count; } }
+
+		public string Value
+		{
+			get { return Current[0]; }
+			set { Current[0] = value ?? ""; }
+		}
+
+		public string Description
+		{
+			get { return Current[1]; }
+			set { Current[1] = value ?? ""; }
 		}
 
 		public void Delete()

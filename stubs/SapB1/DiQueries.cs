@@ -8,45 +8,6 @@ using TorneVoCOM;
 
 namespace SapB1
 {
-	/// <summary>Rows of a SAP table written with the user fields (U_ columns) its business object carries.</summary>
-	public static class UserFieldRowSql
-	{
-		/// <summary>Inserts a row: the columns given with their values, and the user fields.</summary>
-		public static int Insert(DiCompany company, string table, DiUserFieldValues values, string[] columns, params object[] args)
-		{
-			List<string> names = new List<string>(columns);
-			List<object> all = new List<object>(args);
-			foreach (DiUserFieldDefinition field in values.Definitions)
-			{
-				names.Add("[" + field.Column + "]");
-				all.Add(values.Get(field));
-			}
-			List<string> parameters = new List<string>();
-			for (int i = 0; i < all.Count; i++)
-				parameters.Add("@p" + i);
-			return UserTableSql.Execute(company, "INSERT INTO " + table + " (" + string.Join(", ", names) + ") VALUES (" + string.Join(", ", parameters) + ")", all.ToArray());
-		}
-
-		/// <summary>Sets the columns given and the user fields on the row the key columns name; args holds the keys' values,
-		/// then the columns' values.</summary>
-		public static int Update(DiCompany company, string table, DiUserFieldValues values, string[] keys, string[] columns, params object[] args)
-		{
-			List<string> assignments = new List<string>();
-			List<string> conditions = new List<string>();
-			List<object> all = new List<object>(args);
-			for (int i = 0; i < keys.Length; i++)
-				conditions.Add(keys[i] + " = @p" + i);
-			for (int i = 0; i < columns.Length; i++)
-				assignments.Add(columns[i] + " = @p" + (keys.Length + i));
-			foreach (DiUserFieldDefinition field in values.Definitions)
-			{
-				assignments.Add("[" + field.Column + "] = @p" + all.Count);
-				all.Add(values.Get(field));
-			}
-			return UserTableSql.Execute(company, "UPDATE " + table + " SET " + string.Join(", ", assignments) + " WHERE " + string.Join(" AND ", conditions), all.ToArray());
-		}
-	}
-
 	/// <summary>A query category: its OQCN row with the user fields of OQCN.</summary>
 	public partial class QueryCategories : StandInComObject, TorneVoCOM.QueryCategories
 	{

@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Runtime.InteropServices;
 using MySqlConnector;
 using TorneVoCOM;
 
@@ -144,10 +143,9 @@ namespace SapB1
 					return company.SetError(-2035, "This entry already exists in the following tables (OUDO: " + code + ") (ODBC -2035)");
 				List<object> args = new List<object> { code, (TableName ?? "").Trim().TrimStart('@'), ((int)ObjectType).ToString() };
 				args.AddRange(Settings());
-				List<string> parameters = new List<string>();
-				for (int i = 0; i < args.Count; i++)
-					parameters.Add("@p" + i);
-				UserTableSql.Execute(company, "INSERT INTO OUDO (Code, TableName, [TYPE], " + string.Join(", ", settingColumns) + ") VALUES (" + string.Join(", ", parameters) + ")", args.ToArray());
+				List<string> columns = new List<string> { "Code", "TableName", "[TYPE]" };
+				columns.AddRange(settingColumns);
+				UserTableSql.Insert(company, "OUDO", columns, args);
 				WriteLines(code);
 			}
 			catch (MySqlException exception)
@@ -199,49 +197,8 @@ namespace SapB1
 		}
 	}
 
-	/// <summary>The lines of a user-defined object's collection (child tables, find columns), two texts each. A new
-	/// collection has one empty line; Add appends a line and makes it the current one; lines with an empty first text
-	/// are not written.</summary>
-	public abstract class UserObjectLines : StandInComObject
-	{
-		private readonly List<string[]> lines = new List<string[]> { new[] { "", "" } };
-		private int current;
-		private bool loaded;
-
-		protected string[] Current { get { return lines[current]; } }
-
-		/// <summary>Takes a line read from the database.</summary>
-		public void Load(string first, string second)
-		{
-			if (!loaded)
-				lines.Clear();
-			loaded = true;
-			lines.Add(new[] { first, second });
-			current = 0;
-		}
-
-		public void Add()
-		{
-			lines.Add(new[] { "", "" });
-			current = lines.Count - 1;
-		}
-
-		public void SetCurrentLine(int LineNum)
-		{
-			if (LineNum < 0 || LineNum >= lines.Count)
-				throw new COMException("SetCurrentLine - Invalid row number: " + LineNum, unchecked((int)0x80004005));
-			current = LineNum;
-		}
-
-		/// <summary>The lines to write, in their order.</summary>
-		public List<string[]> Lines()
-		{
-			return lines.FindAll(line => line[0].Trim() != "");
-		}
-	}
-
 	/// <summary>A user-defined object's child tables (UDO1): user tables of the lines type that belongs to its type.</summary>
-	public class UserObjectMD_ChildTables : UserObjectLines, TorneVoCOM.UserObjectMD_ChildTables
+	public class UserObjectMD_ChildTables : MetadataLines, TorneVoCOM.UserObjectMD_ChildTables
 	{
 		public string TableName
 		{
@@ -257,7 +214,7 @@ namespace SapB1
 	}
 
 	/// <summary>A user-defined object's find columns (UDO2): the main table's columns that its Find form offers.</summary>
-	public class UserObjectMD_FindColumns : UserObjectLines, TorneVoCOM.UserObjectMD_FindColumns
+	public class UserObjectMD_FindColumns : MetadataLines, TorneVoCOM.UserObjectMD_FindColumns
 	{
 		public string ColumnAlias
 		{

@@ -50,6 +50,15 @@ namespace SapB1
 				return command.ExecuteNonQuery();
 		}
 
+		/// <summary>Inserts a row: the columns given with their values.</summary>
+		public static int Insert(DiCompany company, string table, IEnumerable<string> columns, IList<object> values)
+		{
+			List<string> parameters = new List<string>();
+			for (int i = 0; i < values.Count; i++)
+				parameters.Add("@p" + i);
+			return Execute(company, "INSERT INTO " + table + " (" + string.Join(", ", columns) + ") VALUES (" + string.Join(", ", parameters) + ")", new List<object>(values).ToArray());
+		}
+
 		/// <summary>Names SAP accepts for user tables and fields: letters, digits and underscores.</summary>
 		public static bool IsName(string name)
 		{
@@ -65,6 +74,42 @@ namespace SapB1
 		public static bool HasColumn(DiCompany company, string table, string column)
 		{
 			return Convert.ToInt32(Scalar(company, "SELECT COUNT(*) FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = @p0 AND COLUMN_NAME = @p1", table, column)) > 0;
+		}
+	}
+
+	/// <summary>Rows of a SAP table written with the user fields (U_ columns) its business object carries.</summary>
+	public static class UserFieldRowSql
+	{
+		/// <summary>Inserts a row: the columns given with their values, and the user fields.</summary>
+		public static int Insert(DiCompany company, string table, DiUserFieldValues values, string[] columns, params object[] args)
+		{
+			List<string> names = new List<string>(columns);
+			List<object> all = new List<object>(args);
+			foreach (DiUserFieldDefinition field in values.Definitions)
+			{
+				names.Add("[" + field.Column + "]");
+				all.Add(values.Get(field));
+			}
+			return UserTableSql.Insert(company, table, names, all);
+		}
+
+		/// <summary>Sets the columns given and the user fields on the row the key columns name; args holds the keys' values,
+		/// then the columns' values.</summary>
+		public static int Update(DiCompany company, string table, DiUserFieldValues values, string[] keys, string[] columns, params object[] args)
+		{
+			List<string> assignments = new List<string>();
+			List<string> conditions = new List<string>();
+			List<object> all = new List<object>(args);
+			for (int i = 0; i < keys.Length; i++)
+				conditions.Add(keys[i] + " = @p" + i);
+			for (int i = 0; i < columns.Length; i++)
+				assignments.Add(columns[i] + " = @p" + (keys.Length + i));
+			foreach (DiUserFieldDefinition field in values.Definitions)
+			{
+				assignments.Add("[" + field.Column + "] = @p" + all.Count);
+				all.Add(values.Get(field));
+			}
+			return UserTableSql.Execute(company, "UPDATE " + table + " SET " + string.Join(", ", assignments) + " WHERE " + string.Join(" AND ", conditions), all.ToArray());
 		}
 	}
 
@@ -548,15 +593,7 @@ namespace SapB1
 					columns.Add("DocEntry");
 					args.Add(Convert.ToInt32(UserTableSql.Scalar(company, "SELECT COALESCE(MAX(DocEntry), 0) + 1 FROM " + SqlTable)));
 				}
-				foreach (DiUserFieldDefinition field in values.Definitions)
-				{
-					columns.Add("[" + field.Column + "]");
-					args.Add(values.Get(field));
-				}
-				List<string> parameters = new List<string>();
-				for (int i = 0; i < args.Count; i++)
-					parameters.Add("@p" + i);
-				UserTableSql.Execute(company, "INSERT INTO " + SqlTable + " (" + string.Join(", ", columns) + ") VALUES (" + string.Join(", ", parameters) + ")", args.ToArray());
+				UserFieldRowSql.Insert(company, SqlTable, values, columns.ToArray(), args.ToArray());
 			}
 			catch (MySqlException exception)
 			{
@@ -574,14 +611,7 @@ namespace SapB1
 			string key = loadedCode ?? Code;
 			try
 			{
-				List<string> assignments = new List<string> { "Name = @p1" };
-				List<object> args = new List<object> { key, Name == "" ? null : Name };
-				foreach (DiUserFieldDefinition field in values.Definitions)
-				{
-					assignments.Add("[" + field.Column + "] = @p" + args.Count);
-					args.Add(values.Get(field));
-				}
-				if (UserTableSql.Execute(company, "UPDATE " + SqlTable + " SET " + string.Join(", ", assignments) + " WHERE Code = @p0", args.ToArray()) == 0)
+				if (UserFieldRowSql.Update(company, SqlTable, values, new[] { "Code" }, new[] { "Name" }, key, Name == "" ? null : Name) == 0)
 					return company.SetError(-2028, "No matching records found (ODBC -2028)");
 			}
 			catch (MySqlException exception)

@@ -2095,6 +2095,7 @@ namespace CALLAZA.Base.Form
 			XmlDocument callaza_l_sbXmlDocument = new XmlDocument();
 			try
 			{
+				callaza_l_sbXmlDocument.XmlResolver = null;
 				callaza_l_sbXmlDocument.Load(callaza_a_sPathFileName);
 				callaza_l_sbXmlDocument.SelectSingleNode("/Application/forms/action/form/@uid").Value = callaza_i_sFormUID;
 				callaza_l_sBatchXmlString = callaza_l_sbXmlDocument.InnerXml;
